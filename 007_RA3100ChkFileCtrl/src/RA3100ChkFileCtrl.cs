@@ -314,11 +314,11 @@ namespace RA3100ChkFileCtrl
 				// constructor exactly.
 				if(cmbCmdSendMethod.SelectedItem.ToString() == "COM")
 				{
-					gclCmd.SetCmdIFMethods ( RAUtilCS.RAChkCmd.enRAChkCmdIFMethod.RA_CHK_CMD_IF_COM );
+					gclCmd.SetCmdIFMethods ( RAUtilCS.RAChkCmd.enRAChkCmdIFMethod.enRAChkCmdIFCOM );
 				}
 				else
 				{
-					gclCmd.SetCmdIFMethods ( RAUtilCS.RAChkCmd.enRAChkCmdIFMethod.RA_CHK_CMD_IF_SOCKET );
+					gclCmd.SetCmdIFMethods ( RAUtilCS.RAChkCmd.enRAChkCmdIFMethod.enRAChkCmdIFSocket );
 				}
 			}
 		}

@@ -1,0 +1,93 @@
+using System;
+using System.Drawing;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace RATests
+{
+    /// <summary>
+    /// Drives a form as its user does: shown on its own STA thread, controls found by name,
+    /// buttons clicked, and the message loop pumped while waiting for what the user would see.
+    /// </summary>
+    public static class UI
+    {
+        public static void Run<TForm>(Func<TForm> create, Action<TForm> body) where TForm : Form
+        {
+            Exception error = null;
+            var t = new Thread(() =>
+            {
+                TForm f = null;
+                try
+                {
+                    f = create();
+                    f.Show();
+                    Pump();
+                    body(f);
+                }
+                catch (Exception e) { error = e; }
+                finally
+                {
+                    try { f?.Close(); f?.Dispose(); } catch (Exception) { }
+                }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        public static T Get<T>(Control form, string name) where T : Control
+        {
+            var found = form.Controls.Find(name, true);
+            Assert.True(found.Length > 0, "no control " + name);
+            return (T)found[0];
+        }
+
+        public static void Click(Control form, string name)
+        {
+            Get<Button>(form, name).PerformClick();
+            Pump();
+        }
+
+        public static void Set(Control form, string name, string text) => Get<Control>(form, name).Text = text;
+
+        public static void Pump()
+        {
+            Application.DoEvents();
+        }
+
+        /// <summary>Pumps the message loop until the condition holds or the time runs out.</summary>
+        public static bool WaitFor(Func<bool> condition, int ms = 10000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (!condition())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        /// <summary>A loopback port where nothing listens.</summary>
+        public static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        public static void AssertStatus(Control box, string text, Color back)
+        {
+            Assert.Equal(back.ToArgb(), box.BackColor.ToArgb());
+            Assert.Contains(text, box.Text);
+        }
+    }
+}
