@@ -4280,14 +4280,14 @@ namespace RAUtilCS
 
             // ﾁｬﾈﾙ数から1ﾁｬﾈﾙ当たりの文字数を算出
             Int32 iElement = tGBM.tParameter[iIndex].iChannelCount;
-            // iMax is the per-channel data size in bytes. The value buffer below is iMax chars of
-            // 2 bytes each, so at most iMax characters are copied.
+            // iMax is the per-channel data size in bytes; the text goes in as ASCII bytes, as
+            // ReadRAUIFsChar decodes it, so at most iMax characters are copied.
             int iMax = iSize / iElement;
 
 
             // GBM格納用周り整理
-            IntPtr pValue = Marshal.AllocCoTaskMem( iMax * sizeof( char ) );
-            char[] cTemp = new Char[iMax];
+            IntPtr pValue = Marshal.AllocCoTaskMem( iMax );
+            byte[] cTemp = new Byte[iMax];
             IntPtr pChannel = Marshal.AllocCoTaskMem( Marshal.SizeOf( typeof( Int64 ) ) * 2 );
 
             // どのチャネルに対してか処理する関数かというのが二番目の引数
@@ -4304,7 +4304,7 @@ namespace RAUtilCS
             {
                 iConut = iMax;
             }
-            Array.Copy( instChar.ToCharArray( 0, iConut ), cTemp, iConut );
+            Array.Copy( System.Text.Encoding.ASCII.GetBytes( instChar ), cTemp, iConut );
 
             Marshal.Copy( cTemp, 0, pValue, iMax );
 
