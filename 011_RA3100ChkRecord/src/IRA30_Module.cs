@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using static RAUtilCS.RAChkCmd;
-using static RAUtilCS.RAChkCmd.Definition;
 
 namespace RA3100ChkRecord
 {

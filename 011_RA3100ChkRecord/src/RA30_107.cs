@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using RAUtilCS;
-using RAUtilCS.RAChkCmd;
+using static RAUtilCS.RAChkCmd;
 
 namespace RA3100ChkRecord
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using RAUtilCS;
-using RAUtilCS.RAChkCmd;
+using static RAUtilCS.RAChkCmd;
 
 namespace RA3100ChkRecord
 {

@@ -8,34 +8,6 @@ namespace RA3100ChkRecord
 {
     public partial class RAChkRecord : Form
     {
-        private GBMIF gclGBMIF;                 // Interface for reading parameters and receiving data from GBM
-        private RAChkCmd gclCmd;                // Class to send commands to RA-3100 by socket communication or COM communication.
-
-        int[] giModuleID;                       // Module ID for ComboBox SELECTION of INPUT DISPLAY FORMAT.
-        private uint[] guiModuleinfo;           // Module ID, major version, minor version, revision version
-        private RAConnection raConnection;              // Socket or Serial connection instance
-
-        private RA30_Module raModule;
-
-        private int[] statusParam;
-
-        // for GUI
-        private TextBox txtCntRACentStatus;
-        private TextBox txtCntRACentPort;
-        private TextBox txtCntRACentIPAdder;
-        private Button btnCntRACnt;
-        private CheckBox chkCntGBMRemote;
-        private TextBox txtCntGBMStatus;
-        private TextBox txtCntGBMPort;
-        private TextBox txtCntGBMIPAdder;
-        private DataGridView dgvModuleInfo;
-        private Button btnCOMOpen;
-        private ComboBox cmbCOMPort;
-        private ComboBox cmbCOMBaudRate;
-        private ComboBox cmbCOMParity;
-        private ComboBox cmbCOMData;
-        private ComboBox cmbCOMStopBit;
-
         /// <summary>
         /// Builds one trigger channel box with its active flag, slot, filter time, analog and logic
         /// conditions, and fills the group box that is passed in. It always returns true. Child

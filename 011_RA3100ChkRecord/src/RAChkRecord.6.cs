@@ -10,38 +10,6 @@ namespace RA3100ChkRecord
 {
     public partial class RAChkRecord : Form
     {
-        /// <summary>
-        /// Stays null unless assigned elsewhere; every use goes through ?. so closing before it is
-        /// set only skips logging and the close callback.
-        /// </summary>
-        private RAChkRecordWindow form1; 
-        public RAChkRecord()
-        {
-            this.form1 = null;
-            // Runs before InitializeComponent, so it cannot touch any designer control yet.
-            _ = UtilCS.FormInit(typeof(RAChkRecord), this);
-            InitializeComponent();
-        }
-
-        private void RAChkRecord_FormClosing(object sender, FormClosingEventArgs e) 
-        {
-            string st;
-            if (e.CloseReason == CloseReason.UserClosing) // [×] if the user clicks it
-            {
-                st = MethodInfo.GetCurrentMethod()?.DeclaringType?.Name + "." + MethodInfo.GetCurrentMethod()?.Name + "/User Clicked Close button";
-                this.form1?.PutDebugMsg(st);
-                this.form1?.Form1ClosingInvoke();
-                // Exits the whole application, so closing this window by hand also ends every
-                // other form.
-                Application.Exit();
-            }
-            else if (e.CloseReason == CloseReason.TaskManagerClosing) 
-            {
-                st = MethodInfo.GetCurrentMethod()?.DeclaringType?.Name + "." + MethodInfo.GetCurrentMethod()?.Name + "/TaskManagerClosing";
-                this.form1?.PutDebugMsg(st);
-            }
-        }
-
         private void InitializeComponent()
         {
             this.tbcChkRecord = new System.Windows.Forms.TabControl();

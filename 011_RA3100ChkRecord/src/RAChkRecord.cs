@@ -1,5 +1,4 @@
 using RA3100ChkCommon;
-using RA3100ChkRecord.Properties;
 using RAUtilCS;
 using System;
 using System.ComponentModel;

@@ -1,18 +1,9 @@
 using System;
-using static RAUtilCS.RAChkCmd.Definition;
 using RAUtilCS;
 
 namespace RA3100ChkCommon
 {
     using tRetCode = Int32;
-    /// <summary>
-    ///     連線模式選擇
-    /// </summary>
-    internal enum ConnectType
-    {
-        Socket = 0,
-        Serial = 1
-    }
     internal class RARemoteFPGA
     {
         private RAChkCmd raChkCmd = null;

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 
 
-using static RAUtilCS.RAChkCmd.Definition;
 using System.Windows.Forms;
 using System.IO;
 
