@@ -851,6 +851,24 @@ namespace RA3100ChkRecord
             return "";
         }
 
+        enum eModuleID
+        {
+            ID_RA109D2S = 9,
+        };
+
+        enum eCh
+        {
+            eCh_NumOf = 2,
+        };
+
+        // rangeTableの列
+        enum eInputRange
+        {
+            eInputRange_Min = 0,
+            eInputRange_Max = 8,
+            eInputRange_NumOf,
+        };
+
         enum eComvRatio
         {
             _0p1,
