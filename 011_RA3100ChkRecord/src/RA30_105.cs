@@ -431,15 +431,15 @@ namespace RA3100ChkRecord
             {
                 if (cmbChGroup.SelectedItem.ToString() == "A")
                 {
-                    ChGroup = RAChkCmd.en105ChGroup.A1_B8;
+                    ChGroup = RAChkCmd.en105ChGroup.A;
                 }
                 else if (cmbChGroup.SelectedItem.ToString() == "B")
                 {
-                    ChGroup = RAChkCmd.en105ChGroup.A9_B16;
+                    ChGroup = RAChkCmd.en105ChGroup.B;
                 }
                 else if (cmbChGroup.SelectedItem.ToString() == "F")
                 {
-                    ChGroup = RAChkCmd.en105ChGroup.A1_B16;
+                    ChGroup = RAChkCmd.en105ChGroup.F;
                 }
             }
 

@@ -728,11 +728,11 @@ namespace RA3100ChkRecord
 
             if (this.chkMemRecCSVOutput.Checked)
             {
-                cmdParameters.enCSVOutput = RA3100Const.enMemRecordCSVOutput.enMemRecordCSVOutput_Do;
+                cmdParameters.enCSVOutput = RA3100Const.enMemRecordCSVOutput.ON;
             }
             else
             {
-                cmdParameters.enCSVOutput = RA3100Const.enMemRecordCSVOutput.enMemRecordCSVOutput_Dont;
+                cmdParameters.enCSVOutput = RA3100Const.enMemRecordCSVOutput.OFF;
             }
             cmdParameters.uiCSVOutputRange = UInt32.Parse(this.txtMemRecOutputRange.Text);
 

@@ -44,12 +44,12 @@ namespace RA3100ChkRecord
 			if ( statusParam == null ) return;	
 			// On a failed read, the label keeps its last value.
 			if (!gclGBMIF.ReadStatusParameter( statusParam )) return;
-			int	ii = (int)GBMIF.STS_REC_STATUS_IN_GBM;
+			int	ii = (int)GBMIF.enStBuff.RecordStatus;
 			GBMIF.enRecStatusInGBM recStatus = (GBMIF.enRecStatusInGBM)(statusParam[ii]);
 			lblRecStatus.Text = recStatus.ToString();
 
 			//記録中ならば背景色を記録中色にする
-			if (recStatus == GBMIF.enRecStatusInGBM.REC_RECORDING) {
+			if (recStatus == GBMIF.enRecStatusInGBM.Recording) {
 				lblRecStatus.BackColor = System.Drawing.Color.GreenYellow;
 			}
 			else {
