@@ -126,6 +126,9 @@ namespace RA3100ChkRecord
             else if (arg == "d109") iModuleID = 9;
             else return false;
 
+            this.ModuleID = new int[9];
+            this.ModuleID[i] = iModuleID;
+
             // タブページのオブジェクトを生成
             tbpSlot[i] = new TabPage();
 
