@@ -53,6 +53,7 @@ namespace RA3100ChkRecord
             ValueList = new Dictionary<string, double>();
             ValueList.Add("txtBaseCALCh", 0.0);
             ValueList.Add("txtRBalGainCh", 0.0);
+            ValueList.Add("txtRFineCh", 0.0);
             ValueList.Add("txtCBGainCh", 0.0);
             ValueList.Add("txtRDelayCh", 0.0);
             ValueList.Add("txtCDelayCh", 0.0);
