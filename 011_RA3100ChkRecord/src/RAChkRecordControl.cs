@@ -10,9 +10,9 @@ namespace RA3100ChkRecord
 		//Tabページ記録：ドライブ状態ドライブ状態
 		private void btnCmdDriveTabTip_Click(object sender, System.EventArgs e)
 		{
-			btnCmdWriteLogDrive.BackColor = System.Drawing.SystemColors.Control;
+			btnCmdTabTipDrive.BackColor = System.Drawing.SystemColors.Control;
 			if(gclCmd.SetTabTip( chkTabTipDriveStatus.Checked ) != true){
-				btnCmdWriteLogDrive.BackColor = System.Drawing.Color.Red;
+				btnCmdTabTipDrive.BackColor = System.Drawing.Color.Red;
 				return;
 			}
 		}
@@ -130,8 +130,7 @@ namespace RA3100ChkRecord
 			double[] values = {0.167, 0.333, 0.8333, 1, 2, 5, 10, 20, 50, 100, 200, 500,
 				1000, 2000, 5000, 10000, 20000, 50000, 100000, 200000, 500000,
 				1000000, 2000000, 5000000, 10000000, 20000000, 1, 1};
-			// param[22] indexes the table, so a value outside 0 to 27 throws.
-			return 1 / values[param[i]];
+			return 1 / values[GetSamplingFreqCmbIndex(cmbMemRecSmpFreq, (uint)param[i])];
 		}
 
 		//メモリ記録サンプルカウントを取得する。
@@ -162,10 +161,10 @@ namespace RA3100ChkRecord
 			parameters.enControlMode = (RAUtilCS.RA3100Const.enControlMode)(cmbControlMode.SelectedIndex);
 			if (gclCmd.SetControlModeParameters(parameters) != true)
 			{
-				btnPtrRecSetCmd.BackColor = System.Drawing.Color.Red;
+				btnControlModeSetCmd.BackColor = System.Drawing.Color.Red;
 				return;
 			}
-			btnPtrRecSetCmd.BackColor = System.Drawing.Color.Transparent;
+			btnControlModeSetCmd.BackColor = System.Drawing.Color.Transparent;
 		}
 
 		// TRIGKEY割当設定パラメータ設定コマンド
@@ -175,10 +174,10 @@ namespace RA3100ChkRecord
 			parameters.enTRIGKeyAssignment = (RAUtilCS.RA3100Const.enTRIGKeyAssignment)(cmbTRIGKey.SelectedIndex);
 			if (gclCmd.SetTRIGKeyAssignmentParameters(parameters) != true)
 			{
-				btnPtrRecSetCmd.BackColor = System.Drawing.Color.Red;
+				btnTRIGKeySetCmd.BackColor = System.Drawing.Color.Red;
 				return;
 			}
-			btnPtrRecSetCmd.BackColor = System.Drawing.Color.Transparent;
+			btnTRIGKeySetCmd.BackColor = System.Drawing.Color.Transparent;
 		}
 
 		//自動消去設定
