@@ -28,7 +28,6 @@ namespace RATests
             Environment.SetEnvironmentVariable("GBMX64_DIR", Path.Combine(Temp, "gbm"));
             Environment.SetEnvironmentVariable("RA_CROOT", CRoot);
             Directory.CreateDirectory(Path.Combine(Temp, "gbm"));
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => Stop(ref device);
         }
 
         private static string FindRoot()
@@ -49,19 +48,24 @@ namespace RATests
             return DevicePort;
         }
 
-        /// <summary>Starts stubs/name/bin/Debug/name.exe under Mono and waits for its port.</summary>
+        /// <summary>
+        /// Starts stubs/name/bin/Debug/name.exe under Mono and waits for its port. A shell beside
+        /// it ends it when this test process is gone (Mono's test host exits without ProcessExit).
+        /// </summary>
         public static Process Start(string name, int port, string args)
         {
-            var psi = new ProcessStartInfo("mono", Path.Combine(Root, "stubs", name, "bin", "Debug", name + ".exe") + " " + args)
+            string exe = Path.Combine(Root, "stubs", name, "bin", "Debug", name + ".exe");
+            string watch = "mono '" + exe + "' " + args + " & c=$!; echo $c; while kill -0 "
+                + Process.GetCurrentProcess().Id + " 2>/dev/null && kill -0 $c 2>/dev/null; do sleep 1; done; kill $c 2>/dev/null";
+            var psi = new ProcessStartInfo("sh", "-c \"" + watch + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
                 RedirectStandardError = true,
             };
             var p = Process.Start(psi);
-            p.OutputDataReceived += (s, e) => { };
+            children[p] = int.Parse(p.StandardOutput.ReadLine());
             p.ErrorDataReceived += (s, e) => { if (e.Data != null) Console.Error.WriteLine(name + ": " + e.Data); };
-            p.BeginOutputReadLine();
             p.BeginErrorReadLine();
             for (int i = 0; i < 100; i++)
             {
@@ -72,9 +76,19 @@ namespace RATests
             throw new Exception(name + " did not start");
         }
 
+        private static readonly System.Collections.Generic.Dictionary<Process, int> children = new System.Collections.Generic.Dictionary<Process, int>();
+
         public static void Stop(ref Process p)
         {
-            try { if (p != null && !p.HasExited) { p.Kill(); p.WaitForExit(); } } catch (Exception) { }
+            try
+            {
+                if (p != null && !p.HasExited)
+                {
+                    Process.GetProcessById(children[p]).Kill();
+                    p.WaitForExit();
+                }
+            }
+            catch (Exception) { }
             p = null;
         }
     }
