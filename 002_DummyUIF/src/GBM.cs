@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Timers;
 using System.IO;
+using static RAUtilCS.GBMIF;
 
 
 namespace DummyUIF {
@@ -371,11 +372,11 @@ namespace DummyUIF {
 
             if (cmbFrameDataSrc.SelectedItem.ToString() == "Memory")
             {
-                enSrc = enGBMBuffer.enMemMonitorFrame;
+                enSrc = enGBMBuffer.MemoryMonitorFrame;
             }
             else if (cmbFrameDataSrc.SelectedItem.ToString() == "SSD")
             {
-                enSrc = enGBMBuffer.enSSDMonitorFrame;
+                enSrc = enGBMBuffer.SSDMonitorFrame;
             }
             else
             {
@@ -411,15 +412,15 @@ namespace DummyUIF {
             // compared with the same three source names.
             if (cmbScrollDataSrc.SelectedValue.ToString() == "Memory")
             {
-                enSrc = enGBMBuffer.enMemMonitorScroll;
+                enSrc = enGBMBuffer.MemoryMonitorScroll;
             }
             else if (cmbScrollDataSrc.SelectedValue.ToString() == "SSD")
             {
-                enSrc = enGBMBuffer.enSSDMonitorScroll;
+                enSrc = enGBMBuffer.SSDMonitorScroll;
             }
             else if (cmbScrollDataSrc.SelectedValue.ToString() == "Printer")
             {
-                enSrc = enGBMBuffer.enPrtMonitorScroll;
+                enSrc = enGBMBuffer.PrtMonitorScroll;
             }
             else
             {
@@ -450,15 +451,15 @@ namespace DummyUIF {
             btnReadIMSData.BackColor = System.Drawing.SystemColors.Control;
             if (cmbScrollDataSrc.SelectedItem.ToString() == "Memory")
             {
-                enSrc = enGBMBuffer.enMemMonitorScroll;
+                enSrc = enGBMBuffer.MemoryMonitorScroll;
             }
             else if (cmbScrollDataSrc.SelectedItem.ToString() == "SSD")
             {
-                enSrc = enGBMBuffer.enSSDMonitorScroll;
+                enSrc = enGBMBuffer.SSDMonitorScroll;
             }
             else if (cmbScrollDataSrc.SelectedItem.ToString() == "Printer")
             {
-                enSrc = enGBMBuffer.enPrtMonitorScroll;
+                enSrc = enGBMBuffer.PrtMonitorScroll;
             }
             else
             {
