@@ -408,17 +408,15 @@ namespace DummyUIF {
             int dumpedSize = 0;
 
             btnReadIMSData.BackColor = System.Drawing.SystemColors.Control;
-            // This handler uses SelectedValue while the button handler uses SelectedItem; both are
-            // compared with the same three source names.
-            if (cmbScrollDataSrc.SelectedValue.ToString() == "Memory")
+            if (cmbScrollDataSrc.SelectedItem.ToString() == "Memory")
             {
                 enSrc = enGBMBuffer.MemoryMonitorScroll;
             }
-            else if (cmbScrollDataSrc.SelectedValue.ToString() == "SSD")
+            else if (cmbScrollDataSrc.SelectedItem.ToString() == "SSD")
             {
                 enSrc = enGBMBuffer.SSDMonitorScroll;
             }
-            else if (cmbScrollDataSrc.SelectedValue.ToString() == "Printer")
+            else if (cmbScrollDataSrc.SelectedItem.ToString() == "Printer")
             {
                 enSrc = enGBMBuffer.PrtMonitorScroll;
             }
@@ -844,7 +842,7 @@ namespace DummyUIF {
 
         private void txtBufferIDPrtMonitorScroll_Click(object sender, EventArgs e)
         {
-            GBMDispBufferParamter(tGBM.tParameter[3]);
+            GBMDispBufferParamter(tGBM.tParameter[4]);
         }
 
         private void txtBufferIDMemMonitorFrame_TextChanged(object sender, EventArgs e)
