@@ -213,10 +213,20 @@ namespace RACentral
             Array.Copy(v, 0, OS, ch * 64, Math.Min(v.Length, 63));
         }
 
-        /// <summary>One record of the error buffer per NAK: its text, cut to 16 bytes.</summary>
+        /// <summary>
+        /// One record of the error buffer per NAK, as 002 reads it (CUIF_Interop.cs
+        /// GBMErrorInformation_t): type 1 (warning), number = n of "NAK code,10,n" negated (0 for
+        /// NAK FMT/HAD), time in 1/2^24 s since the host booted.
+        /// </summary>
         public void PublishError(string nak)
         {
-            Publish(GBMIF.enGBMBuffer.ErrorInformation, Encoding.ASCII.GetBytes(nak));
+            int n;
+            int.TryParse(nak.Substring(nak.LastIndexOf(',') + 1), out n);
+            var rec = new byte[16];
+            BitConverter.GetBytes(1u).CopyTo(rec, 0);
+            BitConverter.GetBytes(-n).CopyTo(rec, 4);
+            BitConverter.GetBytes(((ulong)(uint)Environment.TickCount << 24) / 1000).CopyTo(rec, 8);
+            Publish(GBMIF.enGBMBuffer.ErrorInformation, rec);
         }
         #endregion
 
