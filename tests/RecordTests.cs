@@ -1,13 +1,99 @@
+using System;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using RA3100ChkRecord;
 using Xunit;
 
 namespace RATests
 {
-    /// <summary>011: the Connect tab against the device stand-in.</summary>
+    /// <summary>011: the Connect, Record and Trigger tabs against the device stand-in.</summary>
     public class RecordTests
     {
+        /// <summary>
+        /// The form as ./run starts it, with no argument: the constructor then builds the trigger
+        /// tab; the test host's own arguments would send it down the module preview branch.
+        /// </summary>
+        private static RAChkRecord Create()
+        {
+            var f = new RAChkRecord();
+            object[] tbp = { UI.Get<TabControl>(f, "tbcChkRecord").Controls[2] };
+            typeof(RAChkRecord).GetMethod("MakeTriggerTbp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, tbp);
+            return f;
+        }
+
+        /// <summary>Buffers, then the device socket, connected as in the Connect tab.</summary>
+        private static void Connected(Action<RAChkRecord> body)
+        {
+            StandIns.Device();
+            UI.Run(Create, f =>
+            {
+                UI.Click(f, "btnCntGBM");
+                UI.AssertStatus(UI.Get<TextBox>(f, "txtCntGBMStatus"), "Success to connect.", Color.LightBlue);
+                UI.Set(f, "txtCntRACentPort", StandIns.DevicePort.ToString());
+                UI.Click(f, "btnCntRACnt");
+                UI.AssertStatus(UI.Get<TextBox>(f, "txtCntRACentStatus"), "Connect", Color.LightBlue);
+                body(f);
+            });
+        }
+
+        /// <summary>A control by name; "name#k" is the k-th of several sharing the name.</summary>
+        private static Control Find(Form f, string name)
+        {
+            string[] n = name.Split('#');
+            Control[] found = f.Controls.Find(n[0], true);
+            Assert.True(found.Length > 0, "no control " + n[0]);
+            return found[n.Length > 1 ? int.Parse(n[1]) : 0];
+        }
+
+        /// <summary>Clicks a button as the user does, on its tab: a button of a hidden tab does not click.</summary>
+        private static void Press(Form f, string name)
+        {
+            Control b = Find(f, name);
+            for (Control p = b.Parent; p != null; p = p.Parent)
+            {
+                if (p is TabPage) ((TabControl)p.Parent).SelectedTab = (TabPage)p;
+            }
+            ((Button)b).PerformClick();
+            UI.Pump();
+        }
+
+        /// <summary>A control's value as shown: text, checked state or selected index.</summary>
+        private static string Shown(Control c)
+        {
+            return c is CheckBox ? ((CheckBox)c).Checked.ToString() : c is ComboBox ? ((ComboBox)c).SelectedIndex.ToString() : c.Text;
+        }
+
+        private static void Show(Control c, string v)
+        {
+            if (c is CheckBox) ((CheckBox)c).Checked = bool.Parse(v);
+            else if (c is ComboBox) ((ComboBox)c).SelectedIndex = int.Parse(v);
+            else c.Text = v;
+        }
+
+        /// <summary>
+        /// Enters the values, clicks the send buttons, then shows other values and clicks read:
+        /// every control must show again what was sent.
+        /// </summary>
+        private static void SentReadsBack(Form f, string[,] values, string[] send, string read)
+        {
+            int n = values.GetLength(0);
+            for (int i = 0; i < n; i++) Show(Find(f, values[i, 0]), values[i, 1]);
+            foreach (string b in send)
+            {
+                Press(f, b);
+                Assert.NotEqual(Color.Red.ToArgb(), Find(f, b).BackColor.ToArgb());
+            }
+            for (int i = 0; i < n; i++)
+            {
+                Control c = Find(f, values[i, 0]);
+                Show(c, c is CheckBox ? (!bool.Parse(values[i, 1])).ToString() : c is ComboBox ? (values[i, 1] == "0" ? "1" : "0") : "");
+            }
+            Press(f, read);
+            for (int i = 0; i < n; i++) Assert.True(values[i, 1] == Shown(Find(f, values[i, 0])), values[i, 0] + ": " + Shown(Find(f, values[i, 0])));
+        }
+
         [Fact]
         public void ConnectShowsTheModulesAndTheirTabs()
         {
@@ -27,13 +113,147 @@ namespace RATests
                 Assert.Equal("S 3 : ID 4", tabs.TabPages[4 + 3].Text);
 
                 var status = UI.Get<TextBox>(f, "txtCntRACentStatus");
+                var com = UI.Get<Button>(f, "btnCOMOpen");
                 UI.Set(f, "txtCntRACentPort", StandIns.DevicePort.ToString());
                 UI.Click(f, "btnCntRACnt");
                 UI.AssertStatus(status, "Connect", Color.LightBlue);
-                Assert.False(UI.Get<Button>(f, "btnCOMOpen").Enabled);
+                Assert.False(com.Enabled);
                 UI.Click(f, "btnCntRACnt");
                 UI.AssertStatus(status, "Disconnect", Color.White);
-                Assert.True(UI.Get<Button>(f, "btnCOMOpen").Enabled);
+                Assert.True(com.Enabled);
+
+                // The COM port (Mono lists /dev/ttyS0) opens and closes; the socket waits meanwhile.
+                Assert.Equal("/dev/ttyS0", UI.Get<ComboBox>(f, "cmbCOMPort").SelectedItem);
+                UI.Click(f, "btnCOMOpen");
+                UI.AssertStatus(com, "Opened", Color.LightBlue);
+                Assert.False(UI.Get<Button>(f, "btnCntRACnt").Enabled);
+                UI.Click(f, "btnCOMOpen");
+                Assert.Equal("Closed", com.Text);
+                Assert.True(UI.Get<Button>(f, "btnCntRACnt").Enabled);
+            });
+        }
+
+        [Fact]
+        public void RecordParametersSentReadBack()
+        {
+            Connected(f => SentReadsBack(f, new[,] {
+                // 共通 (S01): the record time needs both 32-bit halves
+                { "cmbRecPreSet", "3" }, { "txtRecCmnNumberOfTimes", "7" }, { "chkMaximumRecordMode", "True" },
+                { "txtRecCmnRecordTime", "5000000000" }, { "cmbRecordSampleCount", "4" }, { "txtRecCmnIntervalTime", "30" },
+                { "chkEnableStartupRecording", "True" }, { "txtStartTimerYear", "2025" }, { "txtStartTimerMon", "6" },
+                { "txtStartTimerDay", "7" }, { "txtStartTimerHour", "8" }, { "txtStartTimerMin", "9" }, { "txtStartTimerSec", "10" },
+                { "chkStartTrig", "True" }, { "chkStopTrig", "False" }, { "chkWindowRecord", "True" },
+                // メモリ (S02)
+                { "chkMemRecActive", "True" }, { "chkMemRecEndlessMode", "True" }, { "cmbMemRecSmpFreq", "12" },
+                { "txtMemRecUserSmpFreq", "1234" }, { "txtMemRecNumberOfBlock", "4" }, { "cmbMemRecSizeOfBlock", "1" },
+                { "txtMemRecPreTrigger", "25" }, { "chkMemRecStoreToSSD", "True" }, { "chkMemRecTriggerSync", "True" },
+                { "chkMemRecCSVOutput", "True" }, { "txtMemRecOutputRange", "50" },
+                // SSD (S03): Ext/AnySpeed goes as 63
+                { "chkSSDRecActive", "True" }, { "cmbSSDRecSmpFreq", "26" }, { "txtSSDRecUserSmpFreq", "99" }, { "cmbSSDRecDatatype", "1" },
+                // プリンタ (S04)
+                { "chkPrtRecActive", "True" }, { "cmbPrtRecSmpFreq", "9" }, { "txtPrtRecUserSmpFreq", "77" },
+                { "chkPrtRecPrintActive", "True" }, { "txtPrtRecSheetNumber", "3" }, { "chkPrtAnySpeedActive", "True" },
+                { "txtPrtRecAnySpeed", "25" }, { "cmbPrtRecAnySpeed", "1" } },
+                new[] { "btnComnRecSetCmd", "btnMemRecSetCmd", "btnSSDRecSetCmd", "btnPtrRecSetCmd" }, "btnRecRead"));
+        }
+
+        [Fact]
+        public void ControlModeAndInitialiseReadBack()
+        {
+            Connected(f =>
+            {
+                UI.Set(f, "txtMemRecOutputRange", "7");
+                UI.Set(f, "txtPrtRecAnySpeed", "3");
+                UI.Set(f, "txtStartTimerYear", "2024");
+                Press(f, "btnMemRecSetCmd");
+                Press(f, "btnPtrRecSetCmd");
+                Press(f, "btnComnRecSetCmd");
+                UI.Get<ComboBox>(f, "cmbControlMode").SelectedIndex = 1;
+                Press(f, "btnControlModeSetCmd");
+                Press(f, "btnSetToInitRecParam");
+                UI.Get<ComboBox>(f, "cmbControlMode").SelectedIndex = 0;
+                Press(f, "btnRecRead");
+                Assert.Equal(Color.Transparent.ToArgb(), UI.Get<Button>(f, "btnRecRead").BackColor.ToArgb());
+                // RAChkCmd's defaults; the control mode is no record parameter and stays MFG
+                Assert.Equal("100", UI.Get<TextBox>(f, "txtMemRecOutputRange").Text);
+                Assert.Equal("10", UI.Get<TextBox>(f, "txtPrtRecAnySpeed").Text);
+                Assert.Equal("19", UI.Get<TextBox>(f, "txtStartTimerYear").Text);
+                Assert.Equal("1", UI.Get<TextBox>(f, "txtStartTimerMon").Text);
+                Assert.Equal(1, UI.Get<ComboBox>(f, "cmbControlMode").SelectedIndex);
+            });
+        }
+
+        [Fact]
+        public void RecordStatusFollowsStartAndStop()
+        {
+            Connected(f =>
+            {
+                var label = UI.Get<Label>(f, "lblRecStatus");
+                Assert.True(UI.WaitFor(() => label.Text == "Monitoring"), label.Text);
+                Press(f, "btnRecStart");
+                Assert.True(UI.WaitFor(() => label.Text == "PreparingRecord"), label.Text);
+                Assert.True(UI.WaitFor(() => label.Text == "Recording"), label.Text);
+                Assert.Equal(Color.GreenYellow.ToArgb(), label.BackColor.ToArgb());
+                Press(f, "btnRecStop");
+                Assert.True(UI.WaitFor(() => label.Text == "TerminatingRecord"), label.Text);
+                Assert.True(UI.WaitFor(() => label.Text == "Monitoring"), label.Text);
+                Assert.Equal(Color.Transparent.ToArgb(), label.BackColor.ToArgb());
+                Assert.Equal(Color.Transparent.ToArgb(), UI.Get<Button>(f, "btnRecStop").BackColor.ToArgb());
+            });
+        }
+
+        [Fact]
+        public void TriggerConditionsAppliedReadBack()
+        {
+            // Start and Stop: analog then logic on one condition (slot, filter and active shared);
+            // a clip each way; the memory trigger mode.
+            var values = new System.Collections.Generic.List<string[]>();
+            var apply = new System.Collections.Generic.List<string>();
+            foreach (string ch in new[] { "Start", "Stop", "Clip5", "Clip18" })
+            {
+                int k = ch.Length;
+                values.Add(new[] { "chkTriggerChActive_" + ch, "True" });
+                values.Add(new[] { "cmbTriggerChSlot_" + ch, (k % 9).ToString() });
+                values.Add(new[] { "txtFilterTime_" + ch, (100 + k).ToString() });
+                if (ch != "Clip18")
+                {
+                    values.Add(new[] { "cmbATCh_" + ch, (k % 4).ToString() });
+                    values.Add(new[] { "txtATThUpper_" + ch, (1000 * k).ToString() });
+                    values.Add(new[] { "txtATThLower_" + ch, (-7 * k).ToString() });
+                    values.Add(new[] { "cmbATType_" + ch, (k % 4).ToString() });
+                    apply.Add("btnATApply_" + ch);
+                }
+                if (ch != "Clip5")
+                {
+                    values.Add(new[] { "cmbLTCh_" + ch, "1" });
+                    for (int b = 0; b < 8; b++)
+                    {
+                        values.Add(new[] { "chkLTActiveCh_" + ch + "#" + b, ((b + k) % 3 == 0).ToString() });
+                        values.Add(new[] { "chkLTLogicCh_" + ch + "#" + b, ((b + k) % 2 == 0).ToString() });
+                    }
+                    values.Add(new[] { "cmbLTMode_" + ch, "1" });
+                    apply.Add("btnLTApply_" + ch);
+                }
+            }
+            values.Add(new[] { "cmbMemTriggerMode", "2" });
+            apply.Add("btnMemoryTriggermodeApply");
+            var table = new string[values.Count, 2];
+            for (int i = 0; i < values.Count; i++) { table[i, 0] = values[i][0]; table[i, 1] = values[i][1]; }
+            Connected(f => SentReadsBack(f, table, apply.ToArray(), "btnReadParamFromGBM"));
+        }
+
+        [Fact]
+        public void AnalogThresholdNotWholeIsRefusedInRed()
+        {
+            Connected(f =>
+            {
+                UI.Get<CheckBox>(f, "chkTriggerChActive_Clip2").Checked = true;
+                UI.Set(f, "txtATThUpper_Clip2", "2.5");
+                UI.Set(f, "txtATThLower_Clip2", "-1");
+                Press(f, "btnATApply_Clip2");
+                Assert.Equal(Color.Red.ToArgb(), UI.Get<Button>(f, "btnATApply_Clip2").BackColor.ToArgb());
+                Press(f, "btnReadParamFromGBM");
+                Assert.False(UI.Get<CheckBox>(f, "chkTriggerChActive_Clip2").Checked);
             });
         }
     }
