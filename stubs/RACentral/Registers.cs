@@ -1,0 +1,63 @@
+// Stand-in for the recorder device: its register file, read by D05 and written by D06
+// (client 016 RAChkCmd.cs:5098, 5147; 010 RA3100ModuleIF.cs:518-727, 004 and 011 through
+// RARemoteFPGA). (bar, offset) -> uint32, 0 until written. On BAR 0: 0x700 (link reset) starts
+// at 1; 0x704 bit s is set while 0x700 is 1 and slot s (0-8) is fitted; slot s owns the block at
+// (s+1)*0x1000, whose +0 word is the read-only info word (module ID in the low byte); the block
+// of an empty slot reads 0. See STANDINS.md section 3g.
+using System.Collections.Generic;
+
+namespace RACentral
+{
+    public partial class Device
+    {
+        private const uint LinkResetReg = 0x700, LinkStatusReg = 0x704, SlotBlock = 0x1000;
+
+        /// <summary>Every register written so far, by (bar, offset).</summary>
+        public readonly Dictionary<(uint, uint), uint> Reg = new Dictionary<(uint, uint), uint> { { (0, LinkResetReg), 1 } };
+
+        /// <summary>The slot 0-8 whose block holds this BAR 0 offset, or -1.</summary>
+        private static int RegSlot(uint bar, uint offset)
+        {
+            return bar == 0 && offset >= SlotBlock && offset < 10 * SlotBlock ? (int)(offset / SlotBlock) - 1 : -1;
+        }
+
+        public uint ReadReg(uint bar, uint offset)
+        {
+            int s = RegSlot(bar, offset);
+            uint v;
+            if (bar == 0 && offset == LinkStatusReg)
+            {
+                v = 0;
+                for (int i = 0; i < 9; i++)
+                {
+                    if (ReadReg(0, LinkResetReg) == 1 && Opt.SlotIds[i] != 0) v |= 1u << i;
+                }
+                return v;
+            }
+            if (s >= 0 && Opt.SlotIds[s] == 0) return 0;
+            if (s >= 0 && offset % SlotBlock == 0) return Opt.SlotInfo[s];
+            return Reg.TryGetValue((bar, offset), out v) ? v : 0;
+        }
+
+        public void WriteReg(uint bar, uint offset, uint value)
+        {
+            int s = RegSlot(bar, offset);
+            // リンク状態・情報ワード・空きスロットは書けない
+            if ((bar == 0 && offset == LinkStatusReg) || (s >= 0 && (Opt.SlotIds[s] == 0 || offset % SlotBlock == 0))) return;
+            Reg[(bar, offset)] = value;
+        }
+
+        [Cmd("D05")]
+        private object D05(Request r)
+        {
+            return Ack("D05", ReadReg(r.UInt(0), r.UInt(1)));
+        }
+
+        [Cmd("D06")]
+        private object D06(Request r)
+        {
+            WriteReg(r.UInt(0), r.UInt(1), r.UInt(2));
+            return Ack("D06");
+        }
+    }
+}
