@@ -586,7 +586,7 @@ namespace RA3100ChkFPGAUpdate
 		if (bCheckRet == true)
 		{
 		    // send the command message
-		    if (gclCmd.DevelopFPGAUpdate(iSlot, chkVerifyOnly[iSlot].Checked, txtFilePath[iSlot].Text) == false)
+		    if (gclCmd.DevelopFPGAUpdate((bBase == true) ? -1 : iSlot, chkVerifyOnly[iSlot].Checked, txtFilePath[iSlot].Text) == false)
 		    {
 			// can't send
 			txtFilePath[iSlot].Text = "Fail to send FPGA update command. Error is " + iRet;
