@@ -24,6 +24,9 @@ namespace RATests
                 TForm f = null;
                 try
                 {
+                    // Mono gives a thread its message queue with its first window; a timer
+                    // enabled before that (007's, in InitializeComponent) never ticks.
+                    using (var first = new Control()) { var h = first.Handle; }
                     f = create();
                     f.Show();
                     Pump();
