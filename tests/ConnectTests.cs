@@ -33,13 +33,22 @@ namespace RATests
         }
 
         [Fact]
-        public void ModuleIFDeviceButtonShowsTheErrorInRedWhenNothingListens()
+        public void ModuleIFDeviceButtonConnectsAndReadsTheLinkStatus()
         {
+            StandIns.Device();
             UI.Run(() => new RA3100ChkModuleIF.RA3100ModuleIF(), f =>
             {
+                var status = UI.Get<TextBox>(f, "txtStatusRACent");
                 UI.Set(f, "txtPortRACent", UI.FreePort().ToString());
                 UI.Click(f, "btnConnectToRACentral");
-                UI.AssertStatus(UI.Get<TextBox>(f, "txtStatusRACent"), "SocketException", Color.Red);
+                UI.AssertStatus(status, "SocketException", Color.Red);
+                UI.Set(f, "txtPortRACent", StandIns.DevicePort.ToString());
+                UI.Click(f, "btnConnectToRACentral");
+                UI.AssertStatus(status, "Connect", Color.LightBlue);
+                // All nine slots fitted: link bits 0-8.
+                Assert.Equal("000001FF", UI.Get<TextBox>(f, "txtLinkStatus").Text);
+                UI.Click(f, "btnConnectToRACentral");
+                UI.AssertStatus(status, "Disconnect", Color.White);
             });
         }
     }
