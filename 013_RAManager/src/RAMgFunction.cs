@@ -90,7 +90,7 @@ namespace RAManager
             }
             if (win32Ex != null)
             {
-                iErrorCode = -1 * win32Ex.ErrorCode;
+                iErrorCode = -1 * win32Ex.NativeErrorCode;
             }
             return iErrorCode;
         }
