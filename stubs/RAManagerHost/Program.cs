@@ -32,13 +32,20 @@ namespace RAManagerHost
                 Console.Error.WriteLine("refused: " + found + " can be started here");
                 return 1;
             }
-            Process running = Process.GetProcesses().FirstOrDefault(p => Closed.Any(n => Regex.IsMatch(p.ProcessName, n)));
+            Process running = Process.GetProcesses().FirstOrDefault(p => Closed.Any(n => Regex.IsMatch(Name(p), n)));
             if (running != null)
             {
                 Console.Error.WriteLine("refused: process " + running.ProcessName + " (" + running.Id + ") would be closed");
                 return 1;
             }
             return new RAManager.TCPAsyncServer().StartListening(port);
+        }
+
+        // A process that ends while the list is read has no name and needs no refusal.
+        static string Name(Process p)
+        {
+            try { return p.ProcessName; }
+            catch (InvalidOperationException) { return ""; }
         }
     }
 }
