@@ -1,14 +1,67 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
-using System.Net;
-using System.Net.Sockets;
+using System.IO;
+using System.IO.Compression;
+using System.Reflection;
 using System.Windows.Forms;
 using RA3100ChkManager;
 using Xunit;
 
 namespace RATests
 {
+    /// <summary>009 against 013's own server, run by the RAManagerHost stand-in (one per test: M01 ends it).</summary>
     public class ManagerTests
     {
+        private static Process StartHost(out int port, out string work)
+        {
+            port = UI.FreePort();
+            work = Path.Combine(StandIns.Temp, "mng-" + port);
+            return StandIns.Start("RAManagerHost", port, work + " " + port);
+        }
+
+        /// <summary>Runs 009 connected to its own host in the given group ("CentMng"/"UpMng").</summary>
+        private static void Connected(string group, Action<RAChkMng, Process, string> body)
+        {
+            Process host = StartHost(out int port, out string work);
+            try
+            {
+                UI.Run(() => new RAChkMng(), f =>
+                {
+                    UI.Set(f, "txt" + group + "Port", port.ToString());
+                    UI.Click(f, group == "CentMng" ? "btnCntRAMng" : "btnUpRAMng");
+                    UI.AssertStatus(UI.Get<TextBox>(f, "txt" + group + "Status"), "Connect", Color.LightBlue);
+                    body(f, host, work);
+                });
+            }
+            finally { StandIns.Stop(ref host); }
+        }
+
+        /// <summary>
+        /// Clicks a button that RAChkCmd answers with its modal MessageBox (a NAK): a timer on the
+        /// form's thread closes the box. Returns the box's text, null when none came.
+        /// </summary>
+        private static string ClickThroughMessageBox(Form f, string button)
+        {
+            string text = null;
+            var t = new Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form o in Application.OpenForms)
+                {
+                    if (o == f) continue;
+                    text = (string)o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+                    t.Stop();
+                    o.Close();
+                    break;
+                }
+            };
+            t.Start();
+            UI.Click(f, button);
+            t.Dispose();
+            return text;
+        }
+
         [Fact]
         public void RAMngButtonShowsTheErrorInRedWhenNothingListens()
         {
@@ -21,23 +74,59 @@ namespace RATests
         }
 
         [Fact]
-        public void RAMngButtonConnectsToALocalListenerAndDisconnects()
+        public void RAMngButtonConnectsToRAManagerAndDisconnects()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            try
+            Connected("CentMng", (f, host, work) =>
             {
-                UI.Run(() => new RAChkMng(), f =>
-                {
-                    UI.Set(f, "txtCentMngPort", ((IPEndPoint)l.LocalEndpoint).Port.ToString());
-                    var status = UI.Get<TextBox>(f, "txtCentMngStatus");
-                    UI.Click(f, "btnCntRAMng");
-                    UI.AssertStatus(status, "Connect", Color.LightBlue);
-                    UI.Click(f, "btnCntRAMng");
-                    UI.AssertStatus(status, "Disconnect", Color.White);
-                });
-            }
-            finally { l.Stop(); }
+                UI.Click(f, "btnCntRAMng");
+                UI.AssertStatus(UI.Get<TextBox>(f, "txtCentMngStatus"), "Disconnect", Color.White);
+            });
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ShutdownEndsRAManagerAndLeavesTheButtonGrey(bool withOS)
+        {
+            Connected("CentMng", (f, host, work) =>
+            {
+                UI.Get<CheckBox>(f, "chkShutdownOS").Checked = withOS;
+                UI.Click(f, "btnDoShutdown");
+                Assert.True(host.WaitForExit(5000));
+                Assert.Equal(SystemColors.Control.ToArgb(), UI.Get<Button>(f, "btnDoShutdown").BackColor.ToArgb());
+            });
+        }
+
+        [Fact]
+        public void UpdateUnpacksThePickedFileAndShowsTheNakOfTheMissingUpdater()
+        {
+            Connected("CentMng", (f, host, work) =>
+            {
+                string and = Path.Combine(work, "RA3100Updater.and");
+                using (var zip = ZipFile.Open(and, ZipArchiveMode.Create))
+                    using (var w = new StreamWriter(zip.CreateEntry("Readme.txt").Open())) w.Write("update");
+                // RAManager's temp folder, under its literal Windows name in the work folder
+                string temp = Path.Combine(work, @"C:\AND\RA\Temp\Updater\");
+                Directory.CreateDirectory(temp);
+                File.WriteAllText(Path.Combine(temp, "old.txt"), "");
+                UI.Set(f, "txtUpdaterPath", and);
+                Assert.Equal("Error:NAK M02,10,-1", ClickThroughMessageBox(f, "btnDoUpdater"));
+                Assert.Equal(Color.Red.ToArgb(), UI.Get<Button>(f, "btnDoUpdater").BackColor.ToArgb());
+                Assert.False(File.Exists(Path.Combine(temp, "old.txt")));
+                Assert.Equal("update", File.ReadAllText(Path.Combine(temp, "Readme.txt")));
+            });
+        }
+
+        [Fact]
+        public void UpdateStatusShowsWhatRAManagerAnswered()
+        {
+            Connected("UpMng", (f, host, work) =>
+            {
+                UI.Get<ComboBox>(f, "cmbUpdateStatus").SelectedIndex = 1;
+                // 013 answers M03 by launching explorer.exe, which is not found here
+                Assert.Equal("Error:NAK M03,10,-1", ClickThroughMessageBox(f, "btnDoUpdateStatus"));
+                Assert.Equal(Color.Red.ToArgb(), UI.Get<Button>(f, "btnDoUpdateStatus").BackColor.ToArgb());
+            });
         }
     }
 }
