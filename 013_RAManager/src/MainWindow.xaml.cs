@@ -61,9 +61,6 @@ namespace RAManager
         {
             if (gclFunc.WatchdogSystem() < 0)
             {
-                // Report once; the watchdog stays off until it is enabled again.
-                gclFunc.SetEnableWatchdogSystem(false);
-                RAMgFunction.StoreDispMsg("Watchdog detected an error of Omniace.");
                 if (gclFunc.UIErrorCmdSend(gstParamters) < 0)
                 {
                     RAMgFunction.StoreDispMsg("Fail to send UI error.");
