@@ -100,8 +100,7 @@ namespace RATests
             StandIns.Device();
             UI.Run(() => new RAChkRecord(), f =>
             {
-                // Buffers first: with the socket open, the 104 tab reads its FPGA registers (D05),
-                // which the device stand-in does not answer yet.
+                // Buffers first: the slot tabs are made from them.
                 UI.Click(f, "btnCntGBM");
                 UI.AssertStatus(UI.Get<TextBox>(f, "txtCntGBMStatus"), "Success to connect.", Color.LightBlue);
                 var grid = UI.Get<DataGridView>(f, "dgvModuleInfo");
@@ -199,6 +198,19 @@ namespace RATests
                 Assert.True(UI.WaitFor(() => label.Text == "Monitoring"), label.Text);
                 Assert.Equal(Color.Transparent.ToArgb(), label.BackColor.ToArgb());
                 Assert.Equal(Color.Transparent.ToArgb(), UI.Get<Button>(f, "btnRecStop").BackColor.ToArgb());
+
+                // With the internal trigger, the base board's trigger control (0x100) follows.
+                UI.Get<CheckBox>(f, "chkInternalTrig").Checked = true;
+                UI.Set(f, "txtCmdReadBAR", "0");
+                UI.Set(f, "txtCmdReadRegOffset", "100");
+                Press(f, "btnRecStart");
+                Assert.True(UI.WaitFor(() => label.Text == "Recording"), label.Text);
+                Press(f, "btnCmdReadReg");
+                Assert.Equal("00000001", UI.Get<TextBox>(f, "txtCmdReadRegValue").Text);
+                Press(f, "btnRecStop");
+                Assert.True(UI.WaitFor(() => label.Text == "Monitoring"), label.Text);
+                Press(f, "btnCmdReadReg");
+                Assert.Equal("00000000", UI.Get<TextBox>(f, "txtCmdReadRegValue").Text);
             });
         }
 
