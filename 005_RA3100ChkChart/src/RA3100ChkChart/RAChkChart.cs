@@ -224,7 +224,7 @@ namespace RA3100ChkChart
 			double[]						Offset = new double[9];
 			Boolean							PPFlg = false;
 			Boolean							SlotSample = false;
-			GBMIF.enGBMBuffer				bufferType = GBMIF.enGBMBuffer.MemoryFrame;
+			GBMIF.enGBMBuffer				bufferType = GBMIF.enGBMBuffer.MemoryMonitorFrame;
 
 			// スロット数分のグラフを作成
 			if ( ( this.chartInfo.enDataType == enMonitorDataType.SSDFrameNormal ) ||
@@ -236,7 +236,7 @@ namespace RA3100ChkChart
 				SlotSample = true;
 			}
 
-			if ( ( this.chartInfo.enDataType == enMonitorDataType.SSDFramePP ) ||
+			if ( ( this.chartInfo.enDataType == enMonitorDataType.SSDScrollPP ) ||
 				( this.chartInfo.enDataType == enMonitorDataType.PrinterScroll ) )
 			{
 				PPFlg = true;
@@ -255,14 +255,14 @@ namespace RA3100ChkChart
 			}
 
 			if (this.chartInfo.enDataType == enMonitorDataType.MemoryScroll) {
-				bufferType = enGBMBuffer.MemoryScroll;
+				bufferType = enGBMBuffer.MemoryMonitorScroll;
 			}
 			else if (( this.chartInfo.enDataType == enMonitorDataType.SSDScrollNormal ) ||
 				( this.chartInfo.enDataType == enMonitorDataType.SSDScrollPP ) ) {
-				bufferType = enGBMBuffer.SSDScroll;
+				bufferType = enGBMBuffer.SSDMonitorScroll;
 			}
 			else if ( this.chartInfo.enDataType == enMonitorDataType.PrinterScroll ) {
-				bufferType = enGBMBuffer.PrinterScroll;
+				bufferType = enGBMBuffer.PrtMonitorScroll;
 			}
 			else {
 				return;
@@ -469,19 +469,19 @@ namespace RA3100ChkChart
 			double						fSample;
 			double						Scale = 0.0;
 			double						Offset = 0.0;
-			GBMIF.enGBMBuffer			bufferType = GBMIF.enGBMBuffer.SSDFrame;
+			GBMIF.enGBMBuffer			bufferType = GBMIF.enGBMBuffer.SSDMonitorFrame;
 			Boolean						PPFlg = false;
 			Boolean						SlotSample = false;
 
 			this.txtTrigerSyncPoint.Text = "----";
 
 			if ( this.chartInfo.enDataType == enMonitorDataType.MemoryFrame ) {
-				bufferType = GBMIF.enGBMBuffer.MemoryFrame;
+				bufferType = GBMIF.enGBMBuffer.MemoryMonitorFrame;
 				iBufferSize += 2;
 			}
 			else if ( ( this.chartInfo.enDataType == enMonitorDataType.SSDFrameNormal ) ||
 				( this.chartInfo.enDataType == enMonitorDataType.SSDFramePP ) ) {
-				bufferType = GBMIF.enGBMBuffer.SSDFrame;
+				bufferType = GBMIF.enGBMBuffer.SSDMonitorFrame;
 			}
 			else {
 				return;
@@ -616,7 +616,7 @@ namespace RA3100ChkChart
 
 					// The trigger point is read from the 2 bytes after the 2000th block. This only
 					// lands right if parsing advanced through exactly every block.
-					if ( bufferType == GBMIF.enGBMBuffer.MemoryFrame ) {
+					if ( bufferType == GBMIF.enGBMBuffer.MemoryMonitorFrame ) {
 						UInt16 TriggerPoint = 0;
 
 						TriggerPoint = (UInt16)Marshal.PtrToStructure(monitor_p, typeof(UInt16));

@@ -64,11 +64,11 @@ namespace RA3100ChkCommon
                     con = new SocketConnection();
                     // The command interface is switched before Change runs, so a later IsConnected
                     // or Connect call on RAChkCmd goes through the chosen transport.
-                    arg.RAChkCmd.SetCmdIFMethods(RAChkCmd.enRAChkCmdIFMethod.emSocket);
+                    arg.RAChkCmd.SetCmdIFMethods(RAChkCmd.enRAChkCmdIFMethod.enRAChkCmdIFSocket);
                     break;
                 case ConnectType.Serial:
                     con = new SerialConnection();
-                    arg.RAChkCmd.SetCmdIFMethods(RAChkCmd.enRAChkCmdIFMethod.emSerial);
+                    arg.RAChkCmd.SetCmdIFMethods(RAChkCmd.enRAChkCmdIFMethod.enRAChkCmdIFCOM);
                     break;
             }
             return con;
