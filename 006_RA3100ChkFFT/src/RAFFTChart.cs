@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using RA3100ChkChart;
+using RAUtilCS;
 
 namespace RA3100ChkFFT
 {
@@ -39,16 +41,16 @@ namespace RA3100ChkFFT
         #region Global Variable
 
         /// <summary>
-        /// There is one source per slot/channel pair at index slot * CH_MAX + ch. The same index
+        /// There is one source per slot/channel pair at index slot * uiMaxPhyCh + ch. The same index
         /// addresses gsreWave, gcLineColor and the rows of the input data.
         /// </summary>
-        private clFFTSrc[] gclFFTSrc = new clFFTSrc[((int)clRA3100Util.SLOT_MAX * (int)clRA3100Util.CH_MAX)];
+        private clFFTSrc[] gclFFTSrc = new clFFTSrc[((int)RA3100Const.uiMaxSlot * (int)RA3100Const.uiMaxPhyCh)];
 
         private const int     MAX_DRAW_ITEMS = 1000;
 
         /// <summary>
-        /// This is indexed by the combined slot/channel index, so it needs at least SLOT_MAX *
-        /// CH_MAX entries.
+        /// This is indexed by the combined slot/channel index, so it needs at least uiMaxSlot *
+        /// uiMaxPhyCh entries.
         /// </summary>
         private Color[] gcLineColor = { 
             Color.FromName("Red"), 
@@ -119,7 +121,7 @@ namespace RA3100ChkFFT
         /// MAX_DRAW_ITEMS * 10 = 10000 entries, so N/2 must stay within 10000 or a channel writes
         /// into the next channel's block.
         /// </summary>
-        private double[]    gdKeepMaxValue = new double[(int)clRA3100Util.SLOT_MAX * (int)clRA3100Util.CH_MAX * MAX_DRAW_ITEMS * 10];
+        private double[]    gdKeepMaxValue = new double[(int)RA3100Const.uiMaxSlot * (int)RA3100Const.uiMaxPhyCh * MAX_DRAW_ITEMS * 10];
 
         #endregion
 
@@ -138,8 +140,8 @@ namespace RA3100ChkFFT
         public RAFFTChart()
         {
             InitializeComponent();
-            MathNet.Numerics.Control.UseNativeMKL();
-            gsreWave = new Series[(int)clRA3100Util.SLOT_MAX * (int)clRA3100Util.CH_MAX];
+            MathNet.Numerics.Control.TryUseNativeMKL();
+            gsreWave = new Series[(int)RA3100Const.uiMaxSlot * (int)RA3100Const.uiMaxPhyCh];
 
             // These override the designer's "65535" and "-1" as the starting Y range.
             txtChartYMax.Text = "50.0";
@@ -170,11 +172,11 @@ namespace RA3100ChkFFT
             cmbFFTSpectrum.DropDownStyle = ComboBoxStyle.DropDownList;
             cmbFFTSpectrum.SelectedIndex = 0;
 
-            for (int iSlot = 0; iSlot < (int)clRA3100Util.SLOT_MAX; iSlot++)
+            for (int iSlot = 0; iSlot < (int)RA3100Const.uiMaxSlot; iSlot++)
             {
-                for (int iCh = 0; iCh < (int)clRA3100Util.CH_MAX; iCh++)
+                for (int iCh = 0; iCh < (int)RA3100Const.uiMaxPhyCh; iCh++)
                 {
-                    gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + (int)iCh] = new clFFTSrc();
+                    gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + (int)iCh] = new clFFTSrc();
                 }
             }
 
@@ -221,7 +223,7 @@ namespace RA3100ChkFFT
             }
             else if (enWindowFunc.Rectangular == en)
             {
-                gdWindowFunc = Window.FlatTop((int)inuiSampleCount);
+                gdWindowFunc = Window.Dirichlet((int)inuiSampleCount);
             }
             else if (enWindowFunc.Bartlett == en)
             {
@@ -284,7 +286,7 @@ namespace RA3100ChkFFT
         #region public method
 
         /// <summary>
-        /// Input rows are indexed slot * CH_MAX + ch and need at least iniSampleNumber columns. The
+        /// Input rows are indexed slot * uiMaxPhyCh + ch and need at least iniSampleNumber columns. The
         /// method returns false for zero samples, or when the Y range has min &gt;= max; in the
         /// latter case the series are already replaced but the axes keep their previous range.
         /// </summary>
@@ -327,17 +329,17 @@ namespace RA3100ChkFFT
 
                 gbChangeWindowFunc = true;
 
-                for (iSlot = 0; iSlot < (int)clRA3100Util.SLOT_MAX; iSlot++)
+                for (iSlot = 0; iSlot < (int)RA3100Const.uiMaxSlot; iSlot++)
                 {
-                    for (iCh = 0; iCh < (int)clRA3100Util.CH_MAX; iCh++)
+                    for (iCh = 0; iCh < (int)RA3100Const.uiMaxPhyCh; iCh++)
                     {
                         if ((inclChartInfo.clSlot[iSlot].chkChActive[iCh].Enabled)
                             && (inclChartInfo.clSlot[iSlot].chkChActive[iCh].Checked))
                         {
                             // Only channels active now are reallocated. Channels turned on later
                             // are resized by the length check below.
-                            gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData = new double[iniSampleNumber];
-                            gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dImData = new double[iniSampleNumber];
+                            gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData = new double[iniSampleNumber];
+                            gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dImData = new double[iniSampleNumber];
                         }
                     }
                 }
@@ -386,29 +388,29 @@ namespace RA3100ChkFFT
             #endregion
 
             bExistChart = false;
-            for (iSlot = 0; iSlot < (int)clRA3100Util.SLOT_MAX; iSlot++)
+            for (iSlot = 0; iSlot < (int)RA3100Const.uiMaxSlot; iSlot++)
             {
-                for (iCh = 0; iCh < (int)clRA3100Util.CH_MAX; iCh++)
+                for (iCh = 0; iCh < (int)RA3100Const.uiMaxPhyCh; iCh++)
                 {
                     // The enable flags are recomputed from the check boxes on every call, so
                     // toggling a channel takes effect on the next frame.
-                    gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].bEnable = false;
+                    gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].bEnable = false;
                     if ((inclChartInfo.clSlot[iSlot].chkChActive[iCh].Enabled)
                         && (inclChartInfo.clSlot[iSlot].chkChActive[iCh].Checked))
                     {
-                        gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].bEnable = true;
+                        gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].bEnable = true;
                         bExistChart = true;
 
-                        if ((null == gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData)
-                            || (gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData.Length != iniSampleNumber))
+                        if ((null == gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData)
+                            || (gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData.Length != iniSampleNumber))
                         {
-                            gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData = new double[iniSampleNumber];
-                            gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dImData = new double[iniSampleNumber];
+                            gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData = new double[iniSampleNumber];
+                            gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dImData = new double[iniSampleNumber];
                         }
                     }
 
                     // FFT Chart Source
-                    gsreWave[(iSlot * (int)clRA3100Util.CH_MAX) + iCh] = new Series("S" + iSlot.ToString() 
+                    gsreWave[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh] = new Series("S" + iSlot.ToString() 
                                                                         + "_ID" + inclChartInfo.clSlot[iSlot].txtMID.Text
                                                                         + "_Ch" + iCh.ToString());
                 }
@@ -420,15 +422,15 @@ namespace RA3100ChkFFT
             // arrays.
             for (iCount = 0; iCount < iniSampleNumber; iCount++)
             {
-                for (iSlot = 0; iSlot < (int)clRA3100Util.SLOT_MAX; iSlot++)
+                for (iSlot = 0; iSlot < (int)RA3100Const.uiMaxSlot; iSlot++)
                 {
-                    for (iCh = 0; iCh < (int)clRA3100Util.CH_MAX; iCh++)
+                    for (iCh = 0; iCh < (int)RA3100Const.uiMaxPhyCh; iCh++)
                     {                                                
-                        if (gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].bEnable)
+                        if (gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].bEnable)
                         { 
-                            dTempData = inrefdData[(iSlot * (int)clRA3100Util.CH_MAX) + iCh, iCount];
-                            gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData[iCount] = dTempData * gdWindowFunc[iCount];
-                            gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dImData[iCount] = 0;
+                            dTempData = inrefdData[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh, iCount];
+                            gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData[iCount] = dTempData * gdWindowFunc[iCount];
+                            gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dImData[iCount] = 0;
                         }
                    }
                 }
@@ -437,12 +439,12 @@ namespace RA3100ChkFFT
 
             #region FFT and Draw Chart
 
-            for (iSlot = 0; iSlot < (int)clRA3100Util.SLOT_MAX; iSlot++)
+            for (iSlot = 0; iSlot < (int)RA3100Const.uiMaxSlot; iSlot++)
             {
-                for (iCh = 0; iCh < (int)clRA3100Util.CH_MAX; iCh++)
+                for (iCh = 0; iCh < (int)RA3100Const.uiMaxPhyCh; iCh++)
                 {
               
-                    if(gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].bEnable) 
+                    if(gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].bEnable) 
                     {
                         #region FFT Processing
 
@@ -455,8 +457,8 @@ namespace RA3100ChkFFT
                         // the raw sums, so the 2/N factor in the draw loop gives single-sided
                         // amplitude. Example: with the Non window, a sine of amplitude 1 on an
                         // exact bin gives 2*(N/2)/N = 1, drawn as 0 dB in Linear mode.
-                        Fourier.Forward(gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData,
-                                        gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dImData, 
+                        Fourier.Forward(gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData,
+                                        gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dImData, 
                                         FourierOptions.NoScaling);
 
                         QueryPerformanceCounter(out liEnd);
@@ -494,24 +496,24 @@ namespace RA3100ChkFFT
                             // 共通
                             if (cmbFFTSpectrum.SelectedIndex == 0)
                             {
-                                di = ((double)(2 * gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData[iCount] / iniSampleNumber));
-                                dr = ((double)(2 * gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dImData[iCount] / iniSampleNumber));
+                                di = ((double)(2 * gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData[iCount] / iniSampleNumber));
+                                dr = ((double)(2 * gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dImData[iCount] / iniSampleNumber));
                             }
                             else if (cmbFFTSpectrum.SelectedIndex == 1)
                             {
                                 // RMS divides the amplitude by the square root of 2. Example: a
                                 // sine of amplitude 1 reads 0.707, which is -3.01 dB.
-                                di = ((double)(2 * gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData[iCount] / iniSampleNumber / Math.Sqrt(2)));
-                                dr = ((double)(2 * gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dImData[iCount] / iniSampleNumber / Math.Sqrt(2)));
+                                di = ((double)(2 * gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData[iCount] / iniSampleNumber / Math.Sqrt(2)));
+                                dr = ((double)(2 * gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dImData[iCount] / iniSampleNumber / Math.Sqrt(2)));
                             }
                             else
                             {
                                 // Power squares and halves each component before the magnitude is
                                 // taken, and 10·log10 is used instead of 20·log10. Example: di = 1
                                 // and dr = 0 give 0.5, which is -3.01 dB.
-                                di = ((double)(2 * gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dReData[iCount] / iniSampleNumber));
+                                di = ((double)(2 * gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData[iCount] / iniSampleNumber));
                                 di = di * di / 2;
-                                dr = ((double)(2 * gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].dImData[iCount] / iniSampleNumber));
+                                dr = ((double)(2 * gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dImData[iCount] / iniSampleNumber));
                                 dr = dr * dr / 2;
                             }
 
@@ -534,9 +536,9 @@ namespace RA3100ChkFFT
                             if (dMinData > dTempData) { dMinData = dTempData; }
 
                             // keep max value check
-                            if (gdKeepMaxValue[(((iSlot * (int)clRA3100Util.CH_MAX) + iCh) * MAX_DRAW_ITEMS * 10) + iCount] < dTempData)
+                            if (gdKeepMaxValue[(((iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh) * MAX_DRAW_ITEMS * 10) + iCount] < dTempData)
                             {
-                                gdKeepMaxValue[(((iSlot * (int)clRA3100Util.CH_MAX) + iCh) * MAX_DRAW_ITEMS * 10) + iCount] = dTempData;
+                                gdKeepMaxValue[(((iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh) * MAX_DRAW_ITEMS * 10) + iCount] = dTempData;
                             }
 
 
@@ -544,12 +546,12 @@ namespace RA3100ChkFFT
                             // come from the current frame.
                             if (chkKeepMax.Checked)
                             {
-                                dTempData = gdKeepMaxValue[(((iSlot * (int)clRA3100Util.CH_MAX) + iCh) * MAX_DRAW_ITEMS * 10) + iCount];
+                                dTempData = gdKeepMaxValue[(((iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh) * MAX_DRAW_ITEMS * 10) + iCount];
                             }
 
 
                             // Draw
-                            gsreWave[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].Points.AddXY(
+                            gsreWave[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].Points.AddXY(
                                 gdSamplingFreqForXAxis[iCount], dTempData);
                         }
                         #endregion
@@ -560,16 +562,16 @@ namespace RA3100ChkFFT
 
             #region Draw FFT Chart
 
-            for (iSlot = 0; iSlot < (int)clRA3100Util.SLOT_MAX; iSlot++)
+            for (iSlot = 0; iSlot < (int)RA3100Const.uiMaxSlot; iSlot++)
             {
-                for (iCh = 0; iCh < (int)clRA3100Util.CH_MAX; iCh++)
+                for (iCh = 0; iCh < (int)RA3100Const.uiMaxPhyCh; iCh++)
                 {
-                    if (gclFFTSrc[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].bEnable)
+                    if (gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].bEnable)
                     {
                         // グラフの種類の指定
-                        gsreWave[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].ChartType = SeriesChartType.Line;
-                        gsreWave[(iSlot * (int)clRA3100Util.CH_MAX) + iCh].Color = gcLineColor[(iSlot * (int)clRA3100Util.CH_MAX) + iCh];
-                        chrFFT.Series.Add(gsreWave[(iSlot * (int)clRA3100Util.CH_MAX) + iCh]);
+                        gsreWave[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].ChartType = SeriesChartType.Line;
+                        gsreWave[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].Color = gcLineColor[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh];
+                        chrFFT.Series.Add(gsreWave[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh]);
                     }
                 }
             }

@@ -7,6 +7,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 
 
 using RAUtilCS;
+using RA3100ChkChart;
 
 namespace RA3100ChkFFT
 {
@@ -30,7 +31,7 @@ namespace RA3100ChkFFT
         System.Windows.Forms.DataVisualization.Charting.Series[] gsreWave;
         /// <summary>
         /// Indexed by the same flat slot/channel index as gsreWave, so it needs at least
-        /// gciSlotCount * gciChanNoOnBrd entries.
+        /// uiMaxSlot * uiMaxPhyCh entries.
         /// </summary>
         private System.Drawing.Color[] gcLineColor = new System.Drawing.Color[36] 
                                                         { 
@@ -56,9 +57,9 @@ namespace RA3100ChkFFT
         public RAFrameChart()
         {
             this.InitializeComponent();
-            // Flat index is iBrd * gciChanNoOnBrd + iChan; with 8 channels per board, slot 2
-            // channel 3 is entry 19.
-            this.gsreWave = new Series[Consts.gciSlotCount * Consts.gciChanNoOnBrd];
+            // Flat index is iBrd * uiMaxPhyCh + iChan; with 4 channels per board, slot 2
+            // channel 3 is entry 11.
+            this.gsreWave = new Series[RA3100Const.uiMaxSlot * RA3100Const.uiMaxPhyCh];
             // These replace the 65535 and -1 that InitializeComponent put in the boxes.
             this.txtChartYMax.Text = "1.0";
             this.txtChartYMin.Text = "-1.0";
@@ -116,27 +117,27 @@ namespace RA3100ChkFFT
                 this.guiPreSampleNumber = iniSampleNumber;
             }
 
-            for (iBrd = 0; iBrd < Consts.gciSlotCount; iBrd++)
+            for (iBrd = 0; iBrd < RA3100Const.uiMaxSlot; iBrd++)
             {
-                for (iChan = 0; iChan < Consts.gciChanNoOnBrd; iChan++)
+                for (iChan = 0; iChan < RA3100Const.uiMaxPhyCh; iChan++)
                 {
                     // A series is created for every channel, but only active ones are added to the
                     // chart.
-                    this.gsreWave[iBrd * Consts.gciChanNoOnBrd + iChan] = new System.Windows.Forms.DataVisualization.Charting.Series("S" + iBrd.ToString() + "_ID" + inclChartInfo.clSlot[iBrd].txtMID.Text + "_Ch" + iChan.ToString());
+                    this.gsreWave[iBrd * RA3100Const.uiMaxPhyCh + iChan] = new System.Windows.Forms.DataVisualization.Charting.Series("S" + iBrd.ToString() + "_ID" + inclChartInfo.clSlot[iBrd].txtMID.Text + "_Ch" + iChan.ToString());
                 }
             }
 
             for (iSample = 0; iSample < iniSampleNumber; iSample++)
             {
-                for (iBrd = 0; iBrd < Consts.gciSlotCount; iBrd++)
+                for (iBrd = 0; iBrd < RA3100Const.uiMaxSlot; iBrd++)
                 {
-                    for (iChan = 0; iChan < Consts.gciChanNoOnBrd; iChan++)
+                    for (iChan = 0; iChan < RA3100Const.uiMaxPhyCh; iChan++)
                     {
                         // Must match the test at the add loop below, so min and max cover only
                         // plotted traces.
                         if (inclChartInfo.clSlot[iBrd].chkChActive[iChan].Enabled && inclChartInfo.clSlot[iBrd].chkChActive[iChan].Checked)
                         {
-                            iValue = inrefdData[iBrd * Consts.gciChanNoOnBrd + iChan, iSample];
+                            iValue = inrefdData[iBrd * RA3100Const.uiMaxPhyCh + iChan, iSample];
 
                             if (iMax < iValue)
                             {
@@ -147,24 +148,24 @@ namespace RA3100ChkFFT
                             {
                                 iMin = iValue;
                             }
-                            this.gsreWave[iBrd * Consts.gciChanNoOnBrd + iChan].Points.AddXY(iSample, iValue);
+                            this.gsreWave[iBrd * RA3100Const.uiMaxPhyCh + iChan].Points.AddXY(iSample, iValue);
                         }
                     }
                 }
             }
 
-            for (iBrd = 0; iBrd < Consts.gciSlotCount; iBrd++)
+            for (iBrd = 0; iBrd < RA3100Const.uiMaxSlot; iBrd++)
             {
-                for (iChan = 0; iChan < Consts.gciChanNoOnBrd; iChan++)
+                for (iChan = 0; iChan < RA3100Const.uiMaxPhyCh; iChan++)
                 {
                     if (inclChartInfo.clSlot[iBrd].chkChActive[iChan].Enabled && inclChartInfo.clSlot[iBrd].chkChActive[iChan].Checked)
                     {
-                        this.gsreWave[iBrd * Consts.gciChanNoOnBrd + iChan].ChartType = SeriesChartType.Line;
+                        this.gsreWave[iBrd * RA3100Const.uiMaxPhyCh + iChan].ChartType = SeriesChartType.Line;
 
-                        this.gsreWave[iBrd * Consts.gciChanNoOnBrd + iChan].Color = this.gcLineColor[iBrd * Consts.gciChanNoOnBrd + iChan];
+                        this.gsreWave[iBrd * RA3100Const.uiMaxPhyCh + iChan].Color = this.gcLineColor[iBrd * RA3100Const.uiMaxPhyCh + iChan];
 
 
-                        this.chrFrame.Series.Add(this.gsreWave[iBrd * Consts.gciChanNoOnBrd + iChan]);
+                        this.chrFrame.Series.Add(this.gsreWave[iBrd * RA3100Const.uiMaxPhyCh + iChan]);
                     }
                 }
             }

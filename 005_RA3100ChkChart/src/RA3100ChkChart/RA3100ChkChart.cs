@@ -1,4 +1,3 @@
-using RA3100ChkCommon;
 using RAUtilCS;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -53,7 +52,7 @@ namespace RA3100ChkChart
     /// <summary>
     /// グラフ情報の構造体です。
     /// </summary>
-    class clChartInfomation
+    public class clChartInfomation
     {
         /// <summary>
         /// スロット情報です。
