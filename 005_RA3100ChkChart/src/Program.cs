@@ -50,8 +50,8 @@ namespace RA3100ChkChart
 
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (sender, e) => chart.DrawChart();
+            chart.Shown += (sender, e) => timer.Start();
             chart.FormClosed += (sender, e) => timer.Dispose();
-            timer.Start();
             return chart;
         }
     }
