@@ -9,6 +9,7 @@ using System;
 using System.Diagnostics;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using RAUtilCS;
 
@@ -239,16 +240,22 @@ namespace RACentral
         private void ReadInputs()
         {
             if (Opt.Inputs == null || !File.Exists(Opt.Inputs) || File.GetLastWriteTimeUtc(Opt.Inputs) == inputsWritten) return;
+            string[] lines;
+            try { lines = File.ReadAllLines(Opt.Inputs); }
+            catch (IOException) { return; }
             inputsWritten = File.GetLastWriteTimeUtc(Opt.Inputs);
             Array.Clear(inputs, 0, inputs.Length);
-            foreach (string line in File.ReadAllLines(Opt.Inputs))
+            foreach (string line in lines)
             {
                 string[] f = line.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 int s, c;
-                if (f.Length < 5 || !int.TryParse(f[0], out s) || !int.TryParse(f[1], out c)
-                    || s < 1 || s > 9 || c < 1 || c > 4) continue;
-                Func<string, double> d = v => double.Parse(v, CultureInfo.InvariantCulture);
-                inputs[s - 1, c - 1] = new Input { Dc = d(f[2]), Amp = d(f[3]), Freq = d(f[4]), Open = f.Length > 5 && f[5] == "open" };
+                var v = new double[3];
+                if (f.Length < 5 || !int.TryParse(f[0], out s) || !int.TryParse(f[1], out c) || s < 1 || s > 9 || c < 1 || c > 4
+                    || !Enumerable.Range(0, 3).All(k => double.TryParse(f[2 + k], NumberStyles.Float, CultureInfo.InvariantCulture, out v[k])))
+                {
+                    continue;
+                }
+                inputs[s - 1, c - 1] = new Input { Dc = v[0], Amp = v[1], Freq = v[2], Open = f.Length > 5 && f[5] == "open" };
             }
         }
     }
