@@ -215,6 +215,55 @@ namespace RATests
         }
 
         [Fact]
+        public void MemoryRecordReadIntoTheFrameMonitorUntilStopped()
+        {
+            // What the user's chart tools read (005): the status and memory frame buffers.
+            var gbm = new RAUtilCS.GBMIF();
+            var st = new int[(int)RAUtilCS.GBMIF.enStBuff.NumberOfContents];
+            Func<RAUtilCS.GBMIF.enStBuff, int> status = k => gbm.ReadStatusParameter(st) ? st[(int)k] : -1;
+            Connected(f =>
+            {
+                Assert.True(gbm.ConnectToStatusBuffer(false, "", "") && gbm.ConnectToMemMonitorFrame(false, "", ""));
+                // 2 blocks of 2k samples at 10 kHz, the trigger at 25 %
+                Show(Find(f, "chkMemRecActive"), "True");
+                Show(Find(f, "chkMemRecEndlessMode"), "False");
+                Show(Find(f, "cmbMemRecSmpFreq"), "15");
+                Show(Find(f, "cmbMemRecSizeOfBlock"), "0");
+                UI.Set(f, "txtMemRecNumberOfBlock", "2");
+                UI.Set(f, "txtMemRecPreTrigger", "25");
+                Press(f, "btnMemRecSetCmd");
+                var label = UI.Get<Label>(f, "lblRecStatus");
+                Assert.True(UI.WaitFor(() => label.Text == "Monitoring"), label.Text);
+                Press(f, "btnRecStart");
+                Assert.True(UI.WaitFor(() => status(RAUtilCS.GBMIF.enStBuff.MemRecordBlockNum) == 2
+                    && status(RAUtilCS.GBMIF.enStBuff.MemRecordWriteBlockPoint) == 0));
+                Press(f, "btnRecStop");
+                Assert.True(UI.WaitFor(() => label.Text == "Monitoring"), label.Text);
+
+                // Block 2 (0-based 1), samples 400..1399: the trigger (sample 500) at 100.
+                UI.Set(f, "txtCmdReadMemDataBlock", "1");
+                UI.Set(f, "txtCmdReadMemDataRPoint", "400");
+                UI.Set(f, "txtCmdReadMemDataSampNum", "1000");
+                Press(f, "btnCmdReadMemData");
+                Assert.Equal(Color.Transparent.ToArgb(), UI.Get<Button>(f, "btnCmdReadMemData").BackColor.ToArgb());
+                Assert.Equal(1000, status(RAUtilCS.GBMIF.enStBuff.MemoryMonitorFrameSampleNumber));
+                int size = 8 + 1000 * status(RAUtilCS.GBMIF.enStBuff.MemoryOneSampleDataSize) + 2;
+                var frame = System.Runtime.InteropServices.Marshal.AllocCoTaskMem(size);
+                Assert.True(gbm.ReadFrameMonitorData((uint)size, frame, RAUtilCS.GBMIF.enGBMBuffer.MemoryMonitorFrame));
+                Assert.Equal(100, System.Runtime.InteropServices.Marshal.ReadInt16(frame, size - 2));
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(frame);
+
+                // Either stop button ends the dump: live frames of 2000 samples again.
+                Press(f, "btnCmdStopMemDump");
+                Assert.Equal(2000, status(RAUtilCS.GBMIF.enStBuff.MemoryMonitorFrameSampleNumber));
+                Press(f, "btnCmdReadMemData");
+                Press(f, "btnCmdStopWindowRecDump");
+                Assert.Equal(2000, status(RAUtilCS.GBMIF.enStBuff.MemoryMonitorFrameSampleNumber));
+                Assert.Equal(Color.Transparent.ToArgb(), UI.Get<Button>(f, "btnCmdStopWindowRecDump").BackColor.ToArgb());
+            });
+        }
+
+        [Fact]
         public void TriggerConditionsAppliedReadBack()
         {
             // Start and Stop: analog then logic on one condition (slot, filter and active shared);
