@@ -11,6 +11,9 @@ namespace RATests
     /// <summary>011: the Connect, Record and Trigger tabs against the device stand-in.</summary>
     public class RecordTests
     {
+        /// <summary>The default modules on a device of their own, so the records made here stay out of other tests.</summary>
+        private const string Slots = StandIns.DefaultSlots + ":1.0.0";
+
         /// <summary>
         /// The form as ./run starts it, with no argument: the constructor then builds the trigger
         /// tab; the test host's own arguments would send it down the module preview branch.
@@ -26,7 +29,7 @@ namespace RATests
         /// <summary>Buffers, then the device socket, connected as in the Connect tab.</summary>
         private static void Connected(Action<RAChkRecord> body)
         {
-            StandIns.Device();
+            StandIns.Device(Slots);
             UI.Run(Create, f =>
             {
                 UI.Click(f, "btnCntGBM");
@@ -97,7 +100,7 @@ namespace RATests
         [Fact]
         public void ConnectShowsTheModulesAndTheirTabs()
         {
-            StandIns.Device();
+            StandIns.Device(Slots);
             UI.Run(() => new RAChkRecord(), f =>
             {
                 // Buffers first: the slot tabs are made from them.
