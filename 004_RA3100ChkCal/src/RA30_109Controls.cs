@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using RAUtilCS;
-using static RAUtilCS.RAComUtil;
 
 namespace RA3100ChkCal
 {

@@ -60,7 +60,7 @@ namespace RA3100ChkCal
             // The click handler also derives the channel count from the module ID, so both places
             // must agree. Otherwise the positional lookup of channel groups in the handler reads
             // the wrong controls.
-            if (inModuleID == RAUtilCS.RA3100Const.RA113_MODULE_ID || inModuleID == RAUtilCS.RA3100Const.RA102_MODULE_ID)
+            if (inModuleID == RAUtilCS.RA3100Const.usRA113ID || inModuleID == RAUtilCS.RA3100Const.usRA102ID)
             { maxCh = 4; }
             else
             { maxCh = 2; }
@@ -509,19 +509,19 @@ namespace RA3100ChkCal
             if (inSlot < 0 || inSlot >= this.module.ModuleID.Length) { return; }
             else { inModuleID = this.module.ModuleID[inSlot]; }
 
-            if (inModuleID == RAUtilCS.RA3100Const.RA101_MODULE_ID)
+            if (inModuleID == RAUtilCS.RA3100Const.usRA101ID)
             {
                 maxCh = 2;
             }
-            else if (inModuleID == RAUtilCS.RA3100Const.RA102_MODULE_ID)
+            else if (inModuleID == RAUtilCS.RA3100Const.usRA102ID)
             {
                 maxCh = 4;
             }
-            else if (inModuleID == RAUtilCS.RA3100Const.RA103_MODULE_ID)
+            else if (inModuleID == RAUtilCS.RA3100Const.usRA103ID)
             {
                 maxCh = 2;
             }
-            else if (inModuleID == RAUtilCS.RA3100Const.RA113_MODULE_ID)
+            else if (inModuleID == RAUtilCS.RA3100Const.usRA113ID)
             {
                 maxCh = 4;
             }
@@ -599,7 +599,7 @@ namespace RA3100ChkCal
             // selects that range's grid row.
             if (btnParent.Name.Contains("ADCalGetACQParam"))
             {
-                RAUtilCS.GBMIF.enRecStatusInGBM enStatus = RAUtilCS.GBMIF.enRecStatusInGBM.UNKNOWN;
+                RAUtilCS.GBMIF.enRecStatusInGBM enStatus = RAUtilCS.GBMIF.enRecStatusInGBM.NumberOfParameter;
                 int length = 0;
                 int index = 0;
                 uint adjSampleClk;
@@ -612,7 +612,7 @@ namespace RA3100ChkCal
                     txtStatus.BackColor = Color.Red;
                     return;
                 }
-                if (inModuleID == RAUtilCS.RA101ADConst.MODULE_ID)
+                if (inModuleID == RAUtilCS.RA3100Const.usRA101ID)
                 {
                     adjSampleClk = 21;
                     // Index 22 of the record parameter block is compared against the clock code
@@ -625,7 +625,7 @@ namespace RA3100ChkCal
                         return;
                     }
                 }
-                else if (inModuleID == RAUtilCS.RA102ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA102ID)
                 {
                     adjSampleClk = 21;
                     if (recParam[22] != adjSampleClk)
@@ -635,7 +635,7 @@ namespace RA3100ChkCal
                         return;
                     }
                 }
-                else if (inModuleID == RAUtilCS.RA103ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA103ID)
                 {
                     adjSampleClk = 25;
                     if (recParam[22] != adjSampleClk)
@@ -645,7 +645,7 @@ namespace RA3100ChkCal
                         return;
                     }
                 }
-                else if (inModuleID == RAUtilCS.RA113ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA113ID)
                 {
                     adjSampleClk = 21;
                     if (recParam[22] != adjSampleClk)
@@ -664,7 +664,7 @@ namespace RA3100ChkCal
                 }
                 // Calibration requires the recorder to be in the monitoring state. Any other state
                 // aborts before the module parameters are read.
-                if (enStatus != RAUtilCS.GBMIF.enRecStatusInGBM.STATUS_MONITORING)
+                if (enStatus != RAUtilCS.GBMIF.enRecStatusInGBM.Monitoring)
                 {
                     txtStatus.Text = enStatus.ToString() + ":Status must be monitoring when system in calbration mode.";
                     txtStatus.BackColor = Color.Red;
@@ -696,7 +696,7 @@ namespace RA3100ChkCal
                     // table. Out-of-range values mark the channel "Fail" and leave the grid
                     // selection unchanged.
                     index = data[(1 + IY)];
-                    if (inModuleID == RAUtilCS.RA101ADConst.MODULE_ID)
+                    if (inModuleID == RAUtilCS.RA3100Const.usRA101ID)
                     {
                         if (index < 0 || index >= RAUtilCS.RA3100Const.stRA101Range.Length)
                         {
@@ -716,7 +716,7 @@ namespace RA3100ChkCal
                             dgv[IY].Rows[index].Selected = true;
                         }
                     }
-                    else if (inModuleID == RAUtilCS.RA102ADConst.MODULE_ID)
+                    else if (inModuleID == RAUtilCS.RA3100Const.usRA102ID)
                     {
                         if (index < 0 || index >= RAUtilCS.RA3100Const.stRA102Range.Length)
                         {
@@ -734,7 +734,7 @@ namespace RA3100ChkCal
                             dgv[IY].Rows[index].Selected = true;
                         }
                     }
-                    else if (inModuleID == RAUtilCS.RA103ADConst.MODULE_ID)
+                    else if (inModuleID == RAUtilCS.RA3100Const.usRA103ID)
                     {
                         if (index < 0 || index >= RAUtilCS.RA3100Const.stRA103Range.Length)
                         {
@@ -752,7 +752,7 @@ namespace RA3100ChkCal
                             dgv[IY].Rows[index].Selected = true;
                         }
                     }
-                    else if (inModuleID == RAUtilCS.RA113ADConst.MODULE_ID)
+                    else if (inModuleID == RAUtilCS.RA3100Const.usRA113ID)
                     {
                         if (index < 0 || index >= RAUtilCS.RA3100Const.stRA113Range.Length)
                         {
@@ -957,19 +957,19 @@ namespace RA3100ChkCal
                 // 表示
                 int idx = 0;
                 int idxMax = 0;
-                if (inModuleID == RAUtilCS.RA101ADConst.MODULE_ID)
+                if (inModuleID == RAUtilCS.RA3100Const.usRA101ID)
                 {
                     idxMax = RAUtilCS.RA3100Const.stRA101Range.Length;
                 }
-                else if (inModuleID == RAUtilCS.RA102ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA102ID)
                 {
                     idxMax = RAUtilCS.RA3100Const.stRA102Range.Length;
                 }
-                else if (inModuleID == RAUtilCS.RA103ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA103ID)
                 {
                     idxMax = RAUtilCS.RA3100Const.stRA103Range.Length;
                 }
-                else if (inModuleID == RAUtilCS.RA113ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA113ID)
                 {
                     idxMax = RAUtilCS.RA3100Const.stRA113Range.Length;
                 }
@@ -1002,19 +1002,19 @@ namespace RA3100ChkCal
                 bool E2POrApp = true;
                 TextBox txtWriteVersion;
 
-                if (inModuleID == RAUtilCS.RA101ADConst.MODULE_ID)
+                if (inModuleID == RAUtilCS.RA3100Const.usRA101ID)
                 {
                     idxMax= RAUtilCS.RA3100Const.stRA101Range.Length;
                 }
-                else if (inModuleID == RAUtilCS.RA102ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA102ID)
                 {
                     idxMax = RAUtilCS.RA3100Const.stRA102Range.Length;
                 }
-                else if (inModuleID == RAUtilCS.RA103ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA103ID)
                 {
                     idxMax = RAUtilCS.RA3100Const.stRA103Range.Length;
                 }
-                else if (inModuleID == RAUtilCS.RA113ADConst.MODULE_ID)
+                else if (inModuleID == RAUtilCS.RA3100Const.usRA113ID)
                 {
                     idxMax = RAUtilCS.RA3100Const.stRA113Range.Length;
                 }

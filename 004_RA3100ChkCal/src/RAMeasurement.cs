@@ -231,11 +231,11 @@ namespace RA3100ChkCal
             gbmBufferType = new GBMIF.enGBMBuffer();
             if (curMonitorDataType == eMonitorDataType.MemoryFrame)
             {
-                gbmBufferType = GBMIF.enGBMBuffer.GBM_BUFFER_NOSD;
+                gbmBufferType = GBMIF.enGBMBuffer.MemoryMonitorFrame;
             }
             else if (curMonitorDataType == eMonitorDataType.SSDFrameNormal || curMonitorDataType == eMonitorDataType.SSDFramePP)
             {
-                gbmBufferType = GBMIF.enGBMBuffer.GBM_BUFFER_SD;
+                gbmBufferType = GBMIF.enGBMBuffer.SSDMonitorFrame;
             }
             else
             {
@@ -260,22 +260,22 @@ namespace RA3100ChkCal
         }
 
         /// <summary>
-        /// Returns a bit mask where bit j means channel j is active. With ActCh_Ch_Ini the mask is
+        /// Returns a bit mask where bit j means channel j is active. With Defined the mask is
         /// word 0 of the slot's module parameters, and a failed read gives 0, meaning no active
         /// channels.
         /// </summary>
         private int GetChActive(int slot, GBMIF.enMonitorActiveChType activeChType)
         {
             int chActive = 0;
-            if (activeChType == GBMIF.enMonitorActiveChType.ActCh_All)
+            if (activeChType == GBMIF.enMonitorActiveChType.AllOn)
             {
                 chActive = 0xFFFF;
             }
-            else if (activeChType == GBMIF.enMonitorActiveChType.ActCh_None)
+            else if (activeChType == GBMIF.enMonitorActiveChType.AllOff)
             {
                 chActive = 0x0000;
             }
-            else if (activeChType == GBMIF.enMonitorActiveChType.ActCh_Ch_Ini)
+            else if (activeChType == GBMIF.enMonitorActiveChType.Defined)
             {
                 int PARAM_LENGTH_MAX = 0;
                 if (!gbmIF.GetModuleParameterLength(ref PARAM_LENGTH_MAX))
