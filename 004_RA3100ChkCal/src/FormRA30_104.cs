@@ -134,6 +134,8 @@ namespace RA3100ChkCal
         /// Four upper-case hex digits, for example 26 becomes "001A".
         /// </summary>
         internal const string formatMeas = "X4";
+        // 自セルへの書き戻し中（Monoは同じ値の設定でもCellValueChangedを発生させる）
+        private bool bWriteBack = false;
         #endregion
 
         /// <summary>
@@ -592,7 +594,7 @@ namespace RA3100ChkCal
         {
             // Gain and Offset are derived from 0V and FSV below. Edits to those two columns skip
             // the recalculation and keep the typed value.
-            if (e.ColumnIndex >= (int)eDigiCol.eDigiCol_Gain)
+            if (e.ColumnIndex >= (int)eDigiCol.eDigiCol_Gain || bWriteBack)
             {
                 return;
             }
@@ -606,7 +608,7 @@ namespace RA3100ChkCal
             }
 
             object Val = dgv[(int)eDigiCol.eDigiCol_0V, rowIndex].FormattedValue;
-            if (Val == null)
+            if (Val == null || Val.ToString() == "")
             {
                 return;
             }
@@ -615,7 +617,7 @@ namespace RA3100ChkCal
             UInt16 value0V = UInt16.Parse(Val.ToString(), System.Globalization.NumberStyles.HexNumber);
 
             Val = dgv[(int)eDigiCol.eDigiCol_FSV, rowIndex].FormattedValue;
-            if (Val == null)
+            if (Val == null || Val.ToString() == "")
             {
                 return;
             }
@@ -637,12 +639,14 @@ namespace RA3100ChkCal
                 dCalc = 32000.0 / (valueFSV - value0V);
             }
 
+            bWriteBack = true;
             dgv[(int)eDigiCol.eDigiCol_0V, rowIndex].Value = value0V.ToString(formatMeas);
             dgv[(int)eDigiCol.eDigiCol_FSV, rowIndex].Value = valueFSV.ToString(formatMeas);
             dgv[(int)eDigiCol.eDigiCol_Gain, rowIndex].Value = dCalc.ToString(formatCal);
             // The offset is the 0V count itself, written in decimal with five places. For example,
             // 0100 becomes "256.00000".
             dgv[(int)eDigiCol.eDigiCol_Offset, rowIndex].Value = value0V.ToString(formatCal);
+            bWriteBack = false;
         }
         #endregion
         #region コントロールの初期化
