@@ -1,0 +1,156 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using RA3100ChkCal;
+using RAUtilCS;
+using Xunit;
+
+namespace RATests
+{
+    /// <summary>004: the calibration tool against the device stand-in (slots 1,2,3,4,6,7,8,9,13).</summary>
+    public class CalTests
+    {
+        /// <summary>Opens the tool, connects the device socket and the buffers, and runs the body.</summary>
+        private static void Connected(Action<RAChkCal> body)
+        {
+            StandIns.Device();
+            UI.Run(() => new RAChkCal(), f =>
+            {
+                UI.Set(f, "txtCalRACentPort", StandIns.DevicePort.ToString());
+                UI.Click(f, "btnCalRACnt");
+                UI.AssertStatus(UI.Get<TextBox>(f, "txtCalRACentStatus"), "Connect", Color.LightBlue);
+                UI.Click(f, "btnCalGBM");
+                UI.AssertStatus(UI.Get<TextBox>(f, "txtCalGBMStatus"), "Success to connect.", Color.LightBlue);
+                body(f);
+            });
+        }
+
+        /// <summary>Shows the tab pages that hold the button, as the user does, and clicks it.</summary>
+        private static void Click(Control f, string name)
+        {
+            for (Control c = UI.Get<Control>(f, name); c != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            UI.Click(f, name);
+        }
+
+        /// <summary>Reads or changes a slot's module parameters in the buffer, as a user program does.</summary>
+        private static int[] ModuleParameters(int slot, Action<int[]> change = null)
+        {
+            var g = new GBMIF();
+            Assert.True(g.ConnectToModuleParameterBuffer(false, "", ""));
+            int len = 0;
+            g.GetModuleParameterLength(ref len);
+            var p = new int[len];
+            Assert.True(g.ReadModuleParameter((uint)slot, p));
+            if (change != null)
+            {
+                change(p);
+                Assert.True(g.WriteModuleParameter((uint)slot, p));
+            }
+            return p;
+        }
+
+        [Fact]
+        public void ConnectMakesOneTabPerSlotByModuleID()
+        {
+            Connected(f =>
+            {
+                var tabs = UI.Get<TabControl>(f, "tbcChkCal");
+                Assert.Equal(new[] { "Connect", "S 0 : ID 1", "S 1 : ID 2", "S 2 : ID 3", "S 3 : ID 4", "S 4 : ID 6",
+                    "S 5 : ID 7", "S 6 : ID 8", "S 7 : ID 9", "S 8 : ID 13" }, tabs.TabPages.Cast<TabPage>().Select(p => p.Text));
+                Assert.NotNull(UI.Get<Button>(tabs.TabPages[1], "btn1ADCalGetACQParam0"));
+                UI.Get<DataGridView>(tabs.TabPages[2], "dgv2ADCalData1_Ch3");
+                Assert.NotNull(UI.Get<Button>(tabs.TabPages[4], "btnApply"));
+                Assert.Contains("RA30-108 is not supported", UI.Get<Label>(tabs.TabPages[7], "lblCaption6").Text);
+                // The 107 and 109 tabs select their first range at once (D15, D17): ranges 10 and 11
+                Assert.Equal(10, ModuleParameters(5)[1]);
+                Assert.Equal(11, ModuleParameters(7)[1]);
+            });
+        }
+
+        [Fact]
+        public void ADModuleReadsItsRangeCalibratesAChannelAndKeepsTables()
+        {
+            StandIns.Device();
+            var g = new GBMIF();
+            var state = GBMIF.enRecStatusInGBM.Booting;
+            Assert.True(g.ConnectToStatusBuffer(false, "", "") && g.ConnectToRecordParameterBuffer(false, "", ""));
+            Assert.True(UI.WaitFor(() => g.ReadStatusRecordStatus(ref state) && state == GBMIF.enRecStatusInGBM.Monitoring));
+            var prm = new int[72];
+            Assert.True(g.ReadRecParameter(prm));
+            prm[(int)GBMIF.enRecPrmBuff.MemRecordSamplingTime] = 20;
+            Assert.True(g.WriteRecParameter(prm));
+            ModuleParameters(0, p => p[1 + 1] = 2);
+            Connected(f =>
+            {
+                var status = UI.Get<TextBox>(f, "txt1ADCalStatus0");
+                Click(f, "btn1ADCalGetACQParam0");
+                UI.AssertStatus(status, "must be set to 1M", Color.Red);
+                prm[(int)GBMIF.enRecPrmBuff.MemRecordSamplingTime] = 21;
+                Assert.True(g.WriteRecParameter(prm));
+                Click(f, "btn1ADCalGetACQParam0");
+                UI.AssertStatus(status, "Monitoring", Color.White);
+                Assert.Equal(RA3100Const.stRA101Range[2], UI.Get<TextBox>(f, "txt1ADCalRange0_Ch1").Text);
+
+                // Cal from the samples at 0 V and +FS, then into the selected range row
+                UI.Set(f, "txt1ADCal0VAveData0_Ch1", "0010");
+                UI.Set(f, "txt1ADCalPFSAveData0_Ch1", "7C10");
+                Click(f, "btn1ADCalDo0_Ch1");
+                string gain = ((int)(0x1000000 * (32000.0 / (0x7C10 - 0x10)))).ToString("X8");
+                Assert.Equal(gain, UI.Get<TextBox>(f, "txt1ADCalGain0_Ch1").Text);
+                Assert.Equal("00000010", UI.Get<TextBox>(f, "txt1ADCalOffset0_Ch1").Text);
+                Click(f, "btn1ADCalWriteToList0_Ch1");
+                var grid = UI.Get<DataGridView>(f, "dgv1ADCalData0_Ch1");
+                Assert.Equal(gain, grid.Rows[2].Cells[1].Value);
+                Assert.Equal("00000010", grid.Rows[2].Cells[2].Value);
+
+                // Tables: written to RAM and EEPROM under their versions, read back over a changed grid
+                UI.Set(f, "txt1ADCalWriteFromApp0", "24051301");
+                Click(f, "btn1ADCalWriteToApp0");
+                UI.Set(f, "txt1ADCalWriteToE2P0", "24051302");
+                Click(f, "btn1ADCalWriteToE2P0");
+                grid.Rows[2].Cells[1].Value = "01000000";
+                Click(f, "btn1ADCalReadFromApp0");
+                Assert.Equal("24051301", UI.Get<TextBox>(f, "txt1ADCalReadFromApp0").Text);
+                Assert.Equal(gain, grid.Rows[2].Cells[1].Value);
+                Click(f, "btn1ADCalReadFromE2P0");
+                Assert.Equal("24051302", UI.Get<TextBox>(f, "txt1ADCalReadFromE2P0").Text);
+                Assert.Equal("00000010", grid.Rows[2].Cells[2].Value);
+                UI.AssertStatus(status, "", Color.White);
+
+                // A table never written: the read fails on the tab, without a message box
+                Click(f, "btn3ADCalReadFromApp2");
+                UI.AssertStatus(UI.Get<TextBox>(f, "txt3ADCalStatus2"), "Fail to access to EEPROM to read cal data.", Color.Red);
+            });
+        }
+
+        [Fact]
+        public void SettingsAreSavedOnCloseAndRestoredOnTheNextStart()
+        {
+            // RAConnectionCfg keeps them beside the running program, here the test host. The
+            // address stays 127.0.0.1, which the other tests connect to.
+            string file = Application.ExecutablePath.Replace(".exe", ".config");
+            byte[] before = File.Exists(file) ? File.ReadAllBytes(file) : null;
+            string[] combos = { "cmbCOMBaudRate", "cmbCOMParity", "cmbCOMData", "cmbCOMStopBit", "cmbCOMFlowCtrl" };
+            int[] picked = { 3, 1, 0, 2, 1 };
+            try
+            {
+                UI.Run(() => new RAChkCal(), f =>
+                {
+                    for (int i = 0; i < combos.Length; i++) UI.Get<ComboBox>(f, combos[i]).SelectedIndex = picked[i];
+                });
+                Assert.Contains("<baudrate>3</baudrate>", File.ReadAllText(file));
+                UI.Run(() => new RAChkCal(), f => Assert.Equal(picked, combos.Select(c => UI.Get<ComboBox>(f, c).SelectedIndex)));
+            }
+            finally
+            {
+                if (before != null) File.WriteAllBytes(file, before);
+                else File.Delete(file);
+            }
+        }
+    }
+}
