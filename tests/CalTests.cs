@@ -37,6 +37,9 @@ namespace RATests
             UI.Click(f, name);
         }
 
+        /// <summary>The tab page of a slot (0-8).</summary>
+        private static TabPage Tab(Control f, int slot) => UI.Get<TabControl>(f, "tbcChkCal").TabPages[1 + slot];
+
         /// <summary>Reads or changes a slot's module parameters in the buffer, as a user program does.</summary>
         private static int[] ModuleParameters(int slot, Action<int[]> change = null)
         {
@@ -125,6 +128,124 @@ namespace RATests
                 // A table never written: the read fails on the tab, without a message box
                 Click(f, "btn3ADCalReadFromApp2");
                 UI.AssertStatus(UI.Get<TextBox>(f, "txt3ADCalStatus2"), "Fail to access to EEPROM to read cal data.", Color.Red);
+            });
+        }
+
+        /// <summary>A 104 DAC gain as it comes back from its register (x 65535, truncated).</summary>
+        private static string DacGain(double g) => ((uint)(g * 65535) / 65535.0).ToString("F5");
+
+        [Fact]
+        public void RA30_104AppliesSettingsCalibratesBVAndKeepsItsTable()
+        {
+            Connected(f =>
+            {
+                var t = Tab(f, 3);
+                // Apply (BV calibration) sends the settings and loads the nominal BV gain
+                UI.Get<ComboBox>(t, "cboBV").SelectedIndex = 1;
+                UI.Get<ComboBox>(t, "cboRange").SelectedIndex = 2;
+                Click(t, "btnApply");
+                Assert.NotEqual(Color.Red, UI.Get<Button>(t, "btnApply").BackColor);
+                Assert.Equal(1 * 6 + 2, ModuleParameters(3)[1]);
+                var gain = UI.Get<TextBox>(t, "txtBVGainCal");
+                Click(t, "btnGetBVCal");
+                Assert.Equal(DacGain(0.88858), gain.Text);
+
+                // BV cal from the measured voltage, into the CAL list and the FPGA
+                UI.Set(t, "txtBVMeas", "2.05");
+                Click(t, "btnCalBV");
+                Assert.Equal("0.86691", gain.Text);
+                var cal = UI.Get<DataGridView>(t, "dgvCALCh1");
+                Assert.Equal("0.86691", cal.Rows[2].Cells[1].Value);
+                Click(t, "btnSetBVCal");
+                gain.Text = "0";
+                Click(t, "btnGetBVCal");
+                Assert.Equal(DacGain(0.86691), gain.Text);
+
+                // EEPROM: the lists written under a version and read back
+                UI.Set(t, "txtE2PVer", "24051304");
+                Click(t, "btnWriteE2P");
+                cal.Rows[2].Cells[1].Value = "0.50000";
+                UI.Set(t, "txtE2PVer", "0");
+                Click(t, "btnReadE2P");
+                Assert.Equal("24051304", UI.Get<TextBox>(t, "txtE2PVer").Text);
+                Assert.Equal(DacGain(0.86691), cal.Rows[2].Cells[1].Value);
+                Assert.Equal("1.00000", UI.Get<DataGridView>(t, "dgvDigitalCh2").Rows[11].Cells[3].Value);
+            });
+        }
+
+        [Fact]
+        public void RA30_106ReadsItsSettingsAndKeepsTables()
+        {
+            // Ch1 off; ch2 at 100 ms, RTD pt1000 (as a user program sets them)
+            ModuleParameters(4, p => { p[0] = 2; p[1 + 1] = 1; p[3 + 1] = 1; p[15 + 1] = 2; });
+            Connected(f =>
+            {
+                var t = Tab(f, 4);
+                Click(t, "btn6ReadCurrentSettings_4");
+                Assert.False(UI.Get<GroupBox>(t, "gpb6CurrentSettingCh_4_0").Enabled);
+                Assert.True(UI.Get<GroupBox>(t, "gpb6CurrentSettingCh_4_1").Enabled);
+                Assert.Equal("100ms", UI.Get<ComboBox>(t, "cmb6RefreshRate_4_1").Text);
+                Assert.Equal("RTD", UI.Get<ComboBox>(t, "cmb6SensorType_4_1").Text);
+                Assert.Equal("pt1000 0.1mA", UI.Get<ComboBox>(t, "cmb6RTDType_4_1").Text);
+
+                // To List: the sensor's page, the rate's row
+                UI.Set(t, "txt6CalZero_4_1", "00000010");
+                UI.Set(t, "txt6CalFull_4_1", "00007C10");
+                Click(t, "btn6CalWriteToList_4_1");
+                var list = t.Controls.OfType<TabControl>().Single();
+                Assert.Equal("pt1000 0.1mA", list.SelectedTab.Text);
+                var zero = UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalZero_4_1_1");
+                Assert.Equal("00000010", zero.Text);
+                Assert.Equal("00007C10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
+
+                // Tables in RAM and EEPROM under their versions
+                UI.Set(t, "txt6ADCalWriteToApp4", "24051305");
+                Click(t, "btn6ADCalWriteToApp4");
+                UI.Set(t, "txt6ADCalWriteToE2P4", "24051306");
+                Click(t, "btn6ADCalWriteToE2P4");
+                zero.Text = "00000000";
+                Click(t, "btn6ADCalReadFromApp4");
+                Assert.Equal("24051305", UI.Get<TextBox>(t, "txt6ADCalReadFromApp4").Text);
+                Assert.Equal("00000010", zero.Text);
+                Click(t, "btn6ADCalReadFromE2P4");
+                Assert.Equal("24051306", UI.Get<TextBox>(t, "txt6ADCalReadFromE2P4").Text);
+            });
+        }
+
+        [Fact]
+        public void RA30_107And109SelectARangeAndKeepTheirTables()
+        {
+            Connected(f =>
+            {
+                // 107: the checked row's range (row 3: 7) goes to the module (D15)
+                var t = Tab(f, 5);
+                var dgv = UI.Get<DataGridView>(t, "dgvCh2");
+                dgv[0, 3].Value = true;
+                Assert.Equal(7, ModuleParameters(5)[1 + 1]);
+                Assert.Equal(false, dgv[0, 0].Value);
+                dgv[4, 3].Value = "1.50000";
+                dgv[5, 3].Value = "-16";
+                UI.Set(t, "txtE2PVer", "24051307");
+                Click(t, "btnWriteE2P");
+                dgv[4, 3].Value = "1.00000";
+                Click(t, "btnReadE2P");
+                Assert.Equal("24051307", UI.Get<TextBox>(t, "txtE2PVer").Text);
+                Assert.Equal("1.50000", dgv[4, 3].Value);
+                Assert.Equal("-16", dgv[5, 3].Value);
+
+                // 109: AC in row 9 gives range 9, AC join (2), sensitivity 500 (D17)
+                t = Tab(f, 7);
+                dgv = UI.Get<DataGridView>(t, "dgvCh1");
+                dgv[5, 9].Value = true;
+                int[] p = ModuleParameters(7);
+                Assert.Equal(new[] { 9, 2, 500 }, new[] { p[1], p[1 + 1 * 2], p[1 + 6 * 2] });
+                dgv[4, 9].Value = "0.50000";
+                UI.Set(t, "txtE2PVer", "24051308");
+                Click(t, "btnWriteE2P");
+                dgv[4, 9].Value = "1.00000";
+                Click(t, "btnReadE2P");
+                Assert.Equal("24051308", UI.Get<TextBox>(t, "txtE2PVer").Text);
+                Assert.Equal("0.50000", dgv[4, 9].Value);
             });
         }
 

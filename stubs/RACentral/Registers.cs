@@ -3,7 +3,8 @@
 // RARemoteFPGA). (bar, offset) -> uint32, 0 until written. On BAR 0: 0x700 (link reset) starts
 // at 1; 0x704 bit s is set while 0x700 is 1 and slot s (0-8) is fitted; slot s owns the block at
 // (s+1)*0x1000, whose +0 word is the read-only info word (module ID in the low byte); the block
-// of an empty slot reads 0. See STANDINS.md section 3g.
+// of an empty slot reads 0. An RA30-104's DAC control registers act at once (Write104).
+// See STANDINS.md section 3g.
 using System.Collections.Generic;
 
 namespace RACentral
@@ -44,7 +45,33 @@ namespace RACentral
             int s = RegSlot(bar, offset);
             // リンク状態・情報ワード・空きスロットは書けない
             if ((bar == 0 && offset == LinkStatusReg) || (s >= 0 && (Opt.SlotIds[s] == 0 || offset % SlotBlock == 0))) return;
+            if (s >= 0 && (Opt.SlotIds[s] & 0xFF) == 4) value = Write104(offset - offset % SlotBlock, offset % SlotBlock, value);
             Reg[(bar, offset)] = value;
+        }
+
+        /// <summary>
+        /// RA30-104 (004 RA3100ChkCommon/RA30_104FPGA.cs:33-59), register r of the block at b, +4 for
+        /// ch2: a start (bit 0) of CTRL1 0x168 sends the *_DIRECT words 0x140-0x160 to *_STATUS
+        /// 0x1B0-0x1D0, one of CTRL2 0x1A8 the signal and BV gains 0x180/0x188 to 0x1B8/0x1C0, and
+        /// completes at once (busy bits 0-5 read 0; CTRL2 keeps bits 6 and 16-20); R_BAL_SET 0x1D8
+        /// shows in R_BAL_STATUS 0x1E0. Returns the value the register then holds.
+        /// </summary>
+        private uint Write104(uint b, uint r, uint value)
+        {
+            uint ch = r & 4;
+            if (r - ch == 0x168 && (value & 1) != 0)
+            {
+                for (uint k = 0; k < 5; k++) Reg[(0, b + 0x1B0 + 8 * k + ch)] = ReadReg(0, b + 0x140 + 8 * k + ch);
+                return value & ~0x3Fu;
+            }
+            if (r - ch == 0x1A8 && (value & 1) != 0)
+            {
+                Reg[(0, b + 0x1B8 + ch)] = ReadReg(0, b + 0x180 + ch);
+                Reg[(0, b + 0x1C0 + ch)] = ReadReg(0, b + 0x188 + ch);
+                return value & 0x1F0040;
+            }
+            if (r - ch == 0x1D8) Reg[(0, b + 0x1E0 + ch)] = value;
+            return value;
         }
 
         [Cmd("D05")]
