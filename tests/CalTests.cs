@@ -37,6 +37,14 @@ namespace RATests
             UI.Click(f, name);
         }
 
+        /// <summary>Applies a DC input (full-scale units) to a channel (slot 1-9, ch 1-n), leaving the
+        /// others at their defaults, and waits for frames made with it.</summary>
+        private static void Input(int slot, int ch, double dc)
+        {
+            File.WriteAllText(StandIns.Inputs, slot + " " + ch + " " + dc.ToString(System.Globalization.CultureInfo.InvariantCulture) + " 0 1\n");
+            UI.WaitFor(() => false, 700);
+        }
+
         /// <summary>The tab page of a slot (0-8).</summary>
         private static TabPage Tab(Control f, int slot) => UI.Get<TabControl>(f, "tbcChkCal").TabPages[1 + slot];
 
@@ -106,6 +114,8 @@ namespace RATests
                 string gain = ((int)(0x1000000 * (32000.0 / (0x7C10 - 0x10)))).ToString("X8");
                 Assert.Equal(gain, UI.Get<TextBox>(f, "txt1ADCalGain0_Ch1").Text);
                 Assert.Equal("00000010", UI.Get<TextBox>(f, "txt1ADCalOffset0_Ch1").Text);
+                Click(f, "btn1ADCalWriteToFPGA0_Ch1");
+                UI.AssertStatus(status, "", Color.White);
                 Click(f, "btn1ADCalWriteToList0_Ch1");
                 var grid = UI.Get<DataGridView>(f, "dgv1ADCalData0_Ch1");
                 Assert.Equal(gain, grid.Rows[2].Cells[1].Value);
@@ -174,6 +184,57 @@ namespace RATests
         }
 
         [Fact]
+        public void RA30_104MeasuresForDigitalAnalogAndBaseCal()
+        {
+            Connected(f =>
+            {
+                var t = Tab(f, 3);
+                Func<string, string> text = name => UI.Get<TextBox>(t, name).Text;
+                // Digital cal: 0 V and +FS read raw, gain and offset into the list and the FPGA
+                UI.Get<ComboBox>(t, "cboCalType").SelectedIndex = 2;
+                UI.Get<ComboBox>(t, "cboRange").SelectedIndex = 3;
+                Input(4, 1, 0);
+                Click(t, "btnMeasZero");
+                Input(4, 1, 1);
+                Click(t, "btnMeasFS");
+                Click(t, "btnCalDigital");
+                string gain = (32000.0 / 31744).ToString("F5");
+                Assert.Equal(new[] { "0010", "7C10", gain, "16.00000" }, new[] { text("txtZeroMeas"), text("txtFSMeas"), text("txtDigitalGain"), text("txtDigitalOffset") });
+                var digital = UI.Get<DataGridView>(t, "dgvDigitalCh1").Rows[3].Cells;
+                Assert.Equal(new object[] { "0010", "7C10", gain, "16.00000" }, new[] { digital[1].Value, digital[2].Value, digital[3].Value, digital[4].Value });
+                Click(t, "btnSetDigitalCal");
+
+                // Analog cal (Apply loads signal gain 0.8): through the digital cal +FS reads 20000 μ strain
+                UI.Get<ComboBox>(t, "cboCalType").SelectedIndex = 1;
+                Click(t, "btnApply");
+                Click(t, "btnGetSigGainCal");
+                Assert.Equal("0.80000", text("txtSigGainCal"));
+                UI.WaitFor(() => false, 700); // frames made through the new calibration
+                Click(t, "btnMeasAnalog");
+                Assert.Equal("20000.00000", text("txtAnalogMeas"));
+                Click(t, "btnCalAnalog");
+                Assert.Equal("0.80000", UI.Get<DataGridView>(t, "dgvCALCh1").Rows[0].Cells[1].Value);
+
+                // Base CAL: R_BAL, the CAL gain's start value, zero and full readings, their difference
+                UI.Get<ComboBox>(t, "cboCalType").SelectedIndex = 3;
+                Click(t, "btnGetRBalGain");
+                Assert.Equal("0", text("txtRBalGain"));
+                Click(t, "btnInitCalGainCal");
+                Input(4, 1, 0.25);
+                Click(t, "btnMeasCalZero");
+                Click(t, "btnOutFull");
+                Input(4, 1, 0.75);
+                Click(t, "btnMeasCalFull");
+                File.WriteAllText(StandIns.Inputs, "");
+                Click(t, "btnCalBase");
+                Assert.Equal(new[] { "1F40", "5DC0", "3E80", "0.80000" },
+                    new[] { text("txtCalZeroMeas"), text("txtCalFullMeas"), text("txtCalMeasDiff"), text("txtCalGainCal") });
+                foreach (var b in new[] { "btnApply", "btnInitCalGainCal", "btnOutFull", "btnMeasCalFull" })
+                    Assert.NotEqual(Color.Red, UI.Get<Button>(t, b).BackColor);
+            });
+        }
+
+        [Fact]
         public void RA30_106ReadsItsSettingsAndKeepsTables()
         {
             // Ch1 off; ch2 at 100 ms, RTD pt1000 (as a user program sets them)
@@ -184,18 +245,31 @@ namespace RATests
                 Click(t, "btn6ReadCurrentSettings_4");
                 Assert.False(UI.Get<GroupBox>(t, "gpb6CurrentSettingCh_4_0").Enabled);
                 Assert.True(UI.Get<GroupBox>(t, "gpb6CurrentSettingCh_4_1").Enabled);
+                ModuleParameters(4, p => p[0] = 3);
                 Assert.Equal("100ms", UI.Get<ComboBox>(t, "cmb6RefreshRate_4_1").Text);
                 Assert.Equal("RTD", UI.Get<ComboBox>(t, "cmb6SensorType_4_1").Text);
                 Assert.Equal("pt1000 0.1mA", UI.Get<ComboBox>(t, "cmb6RTDType_4_1").Text);
 
+                // Zero/full ADC cal: the front end's codes (D04); To ADC (D09 offset, D08 gain);
                 // To List: the sensor's page, the rate's row
-                UI.Set(t, "txt6CalZero_4_1", "00000010");
-                UI.Set(t, "txt6CalFull_4_1", "00007C10");
+                Click(t, "btn6ZeroCal_4_1");
+                Click(t, "btn6FullCal_4_1");
+                Assert.Equal("00007C10", UI.Get<TextBox>(t, "txt6CalFull_4_1").Text);
+                Click(t, "btn6CalWriteToADC_4_1");
+                UI.AssertStatus(UI.Get<TextBox>(t, "txt6CalStatus_4"), "", Color.White);
                 Click(t, "btn6CalWriteToList_4_1");
                 var list = t.Controls.OfType<TabControl>().Single();
                 Assert.Equal("pt1000 0.1mA", list.SelectedTab.Text);
                 var zero = UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalZero_4_1_1");
                 Assert.Equal("00000010", zero.Text);
+                Assert.Equal("00007C10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
+                // the same for the CJC, to the CJC page
+                Click(t, "btn6ZeroCJCCal_4_1");
+                Click(t, "btn6FullCJCCal_4_1");
+                Click(t, "btn6CalCJCWriteToADC_4_1");
+                UI.AssertStatus(UI.Get<TextBox>(t, "txt6CalStatus_4"), "", Color.White);
+                Click(t, "btn6CalCJCWriteToList_4_1");
+                Assert.Equal("CJC", list.SelectedTab.Text);
                 Assert.Equal("00007C10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
 
                 // Tables in RAM and EEPROM under their versions
@@ -223,6 +297,13 @@ namespace RATests
                 dgv[0, 3].Value = true;
                 Assert.Equal(7, ModuleParameters(5)[1 + 1]);
                 Assert.Equal(false, dgv[0, 0].Value);
+                // 0 V and +FS measured on the selected row give its gain and offset
+                Input(6, 2, 0);
+                Click(t, "btnMeasZeroCh2");
+                Input(6, 2, 1);
+                Click(t, "btnMeasFSCh2");
+                Assert.Equal(new object[] { "0010", "7C10", (32000.0 / 31744).ToString("F5"), "16" },
+                    new[] { dgv[2, 3].Value, dgv[3, 3].Value, dgv[4, 3].Value, dgv[5, 3].Value });
                 dgv[4, 3].Value = "1.50000";
                 dgv[5, 3].Value = "-16";
                 UI.Set(t, "txtE2PVer", "24051307");
@@ -239,6 +320,14 @@ namespace RATests
                 dgv[5, 9].Value = true;
                 int[] p = ModuleParameters(7);
                 Assert.Equal(new[] { 9, 2, 500 }, new[] { p[1], p[1 + 1 * 2], p[1 + 6 * 2] });
+                // DC zero and +FS measured on ch2's first row give its gain
+                var dgv2 = UI.Get<DataGridView>(t, "dgvCh2");
+                Input(8, 2, 0);
+                Click(t, "btnMeasZeroCh2");
+                Input(8, 2, 1);
+                Click(t, "btnMeasFSCh2");
+                Assert.Equal(new object[] { "0010", "7C10", (32000.0 / 31744).ToString("F5") }, new[] { dgv2[2, 0].Value, dgv2[3, 0].Value, dgv2[4, 0].Value });
+                File.WriteAllText(StandIns.Inputs, "");
                 dgv[4, 9].Value = "0.50000";
                 UI.Set(t, "txtE2PVer", "24051308");
                 Click(t, "btnWriteE2P");

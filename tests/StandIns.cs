@@ -18,6 +18,8 @@ namespace RATests
         public static readonly string Temp = Path.Combine(Path.GetTempPath(), "ra-tests-" + Process.GetCurrentProcess().Id);
         /// <summary>The folder that stands for C:\ in this test run.</summary>
         public static readonly string CRoot = Path.Combine(Temp, "c");
+        /// <summary>The device's --inputs file (lines "slot ch dc amp freqHz"), read when it changes.</summary>
+        public static readonly string Inputs = Path.Combine(Temp, "inputs.txt");
         private static Process device;
         private static string deviceSlots;
         public static int DevicePort;
@@ -44,7 +46,8 @@ namespace RATests
             Stop(ref device);
             DevicePort = UI.FreePort();
             deviceSlots = slots;
-            device = Start("RACentral", DevicePort, "--port " + DevicePort + " --slots " + slots + " --state " + Path.Combine(Temp, "state"));
+            device = Start("RACentral", DevicePort, "--port " + DevicePort + " --slots " + slots + " --state " + Path.Combine(Temp, "state")
+                + " --inputs " + Inputs);
             return DevicePort;
         }
 

@@ -37,6 +37,8 @@ namespace RACentral
             }
             if (s >= 0 && Opt.SlotIds[s] == 0) return 0;
             if (s >= 0 && offset % SlotBlock == 0) return Opt.SlotInfo[s];
+            if (s >= 0 && (Opt.SlotIds[s] & 0xFF) == 4 && DigitalCal104(offset % SlotBlock) != null)
+                return (uint)DigitalCal104(offset % SlotBlock)[s, (offset & 4) >> 2];
             return Reg.TryGetValue((bar, offset), out v) ? v : 0;
         }
 
@@ -45,7 +47,7 @@ namespace RACentral
             int s = RegSlot(bar, offset);
             // リンク状態・情報ワード・空きスロットは書けない
             if ((bar == 0 && offset == LinkStatusReg) || (s >= 0 && (Opt.SlotIds[s] == 0 || offset % SlotBlock == 0))) return;
-            if (s >= 0 && (Opt.SlotIds[s] & 0xFF) == 4) value = Write104(offset - offset % SlotBlock, offset % SlotBlock, value);
+            if (s >= 0 && (Opt.SlotIds[s] & 0xFF) == 4) value = Write104(s, offset % SlotBlock, value);
             Reg[(bar, offset)] = value;
         }
 
@@ -54,11 +56,13 @@ namespace RACentral
         /// ch2: a start (bit 0) of CTRL1 0x168 sends the *_DIRECT words 0x140-0x160 to *_STATUS
         /// 0x1B0-0x1D0, one of CTRL2 0x1A8 the signal and BV gains 0x180/0x188 to 0x1B8/0x1C0, and
         /// completes at once (busy bits 0-5 read 0; CTRL2 keeps bits 6 and 16-20); R_BAL_SET 0x1D8
-        /// shows in R_BAL_STATUS 0x1E0. Returns the value the register then holds.
+        /// shows in R_BAL_STATUS 0x1E0; the digital calibration is the monitor's channel gain and
+        /// offset. Returns the value the register then holds.
         /// </summary>
-        private uint Write104(uint b, uint r, uint value)
+        private uint Write104(int s, uint r, uint value)
         {
-            uint ch = r & 4;
+            uint ch = r & 4, b = (uint)(s + 1) * SlotBlock;
+            if (DigitalCal104(r) != null) DigitalCal104(r)[s, ch >> 2] = (int)value;
             if (r - ch == 0x168 && (value & 1) != 0)
             {
                 for (uint k = 0; k < 5; k++) Reg[(0, b + 0x1B0 + 8 * k + ch)] = ReadReg(0, b + 0x140 + 8 * k + ch);
@@ -72,6 +76,13 @@ namespace RACentral
             }
             if (r - ch == 0x1D8) Reg[(0, b + 0x1E0 + ch)] = value;
             return value;
+        }
+
+        /// <summary>RA30-104 ADC(R) gain 0x100/0x104 (2^24 = 1.0) and offset 0x108/0x10C: the
+        /// channel gain and offset of Monitor.cs (STANDINS.md 3i); null for other registers.</summary>
+        private int[,] DigitalCal104(uint r)
+        {
+            return r >= 0x100 && r < 0x110 ? (r < 0x108 ? ChGain : ChOffset) : null;
         }
 
         [Cmd("D05")]
