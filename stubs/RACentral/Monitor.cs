@@ -4,7 +4,7 @@
 // `count` samples to FFTSampData every `cycleMs`. A channel's input comes from --inputs, lines
 // "slot ch dc amp freqHz [open]" (slot 1..9, ch 1..n, full-scale units; re-read on change);
 // unlisted channels get "0 0.5 10*(ch+1)". It goes through the front end (zero/full codes) and
-// the channel calibration kept here (gain, offset, zero-cancel).
+// the channel calibration kept here (gain, offset, zero-cancel) and an RA30-104's R_BAL.
 using System;
 using System.Diagnostics;
 using System.Globalization;
@@ -214,7 +214,7 @@ namespace RACentral
         private double Output(int s, int c, double x)
         {
             double raw = FrontZero[s, c] + x * (FrontFull[s, c] - FrontZero[s, c]);
-            return (raw - ChOffset[s, c]) * ChGain[s, c] / (double)(1 << 24) - ZeroCancel[s, c];
+            return (raw - ChOffset[s, c]) * ChGain[s, c] / (double)(1 << 24) - ZeroCancel[s, c] - RBal(s, c);
         }
 
         /// <summary>Writes v little-endian in size bytes, clamped to Int16 or Int32.</summary>
