@@ -155,7 +155,7 @@ namespace RATests
                 {
                     Walk(tab, "btnRead", new[,] {
                         { "chkActiveCh2", "False" }, { "cboBVCh2", "1" }, { "cboRangeCh2", "3" }, { "cboFilterCh2", "2" },
-                        { "cboSignalCh2", "1" }, { "cboRLOnCh2", "1" }, { "txtBaseCALCh2", "123.4" }, { "txtRFineCh2", "5.5" } },
+                        { "cboSignalCh2", "1" }, { "cboRLOnCh2", "1" }, { "txtBaseCALCh2", "123.4" }, { "txtRFineCh2", "5.5" }, { "cboCBCh2", "1" } },
                         "btnApplyCh2");
 
                     // Balance (E22): the DC output (16 + 0.1 x (31760 - 16) codes) becomes R_BAL, read from R_BAL_STATUS.

@@ -7,6 +7,7 @@
 // - E22 s,c (RA30-104 balance): the channel's DC output becomes its R_BAL (written as R_BAL_SET,
 //   so it shows in R_BAL_STATUS and Monitor.cs takes it off the output) and the module word
 //   R_BALValue; result in CTRL2 bits 16-17: 0, or 1 when it needs more than 16 bits.
+// - D14 (ModuleParameters.cs) also sets the RA30-104's CB enable, bit 6 of CTRL2, from its cb.
 // - E23 s,c (RA30-104 bridge check): result in CTRL2 bits 18-20: 0, or 4 (断線検出) for an input
 //   marked "open". Both complete at once (busy bits 0).
 // Slots are 1..9 or F (every slot of the module), channels 1..n or F; NAK -2 for a slot holding
@@ -81,6 +82,13 @@ namespace RACentral
         {
             uint a = (uint)(s + 1) * SlotBlock + Ctrl2Reg + 4 * (uint)c, mask = ((1u << (int)width) - 1) << shift;
             Reg[(0, a)] = ReadReg(0, a) & ~mask & ~0x3Fu | result << shift;
+        }
+
+        /// <summary>An RA30-104 channel's CB enable (CTRL2 bit 6) as its module word CBEnable says.</summary>
+        private void CbEnable104(int s, int c)
+        {
+            uint a = (uint)(s + 1) * SlotBlock + Ctrl2Reg + 4 * (uint)c;
+            Reg[(0, a)] = ReadReg(0, a) & ~0x40u | (Mod[s * 57 + 1 + 5 * 2 + c] != 0 ? 0x40u : 0);
         }
 
         [Cmd("E22")]

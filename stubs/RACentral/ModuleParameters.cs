@@ -73,6 +73,7 @@ namespace RACentral
                         if (m.Fields[k] >= 0) Mod[b + 1 + m.Fields[k] * stride + c] = v;
                         else if (m.Fields[k] == Active2) Mod[b] = v != 0 ? Mod[b] | 1 << (c + 2) : Mod[b] & ~(1 << (c + 2));
                     }
+                    if (mid == 4) CbEnable104(s, c);
                 }
             }
             PublishModule();
