@@ -33,6 +33,8 @@ namespace RACentral
         public string[] Args = new string[0];
         /// <summary>The raw bytes after the 5th comma of D02.</summary>
         public byte[] Data;
+        /// <summary>The connection the request came on.</summary>
+        public TcpClient Client;
 
         /// <summary>The text after the n-th comma (n = 0: the whole argument text).</summary>
         public string Rest(int n)
@@ -104,6 +106,7 @@ namespace RACentral
                         if (n <= 0) return;
                         pending.AddRange(chunk.Take(n));
                     }
+                    r.Client = client;
                     byte[] reply = Handle(r);
                     ns.Write(reply, 0, reply.Length);
                     if (ExitAfterReply)
