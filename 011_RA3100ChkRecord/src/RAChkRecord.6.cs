@@ -2701,8 +2701,8 @@ namespace RA3100ChkRecord
             this.cmbCmdDelimiter.FormattingEnabled = true;
             this.cmbCmdDelimiter.Items.AddRange(new object[] {
             "CRFL",
-            "CR",
-            "LF"});
+            "LF",
+            "CR"});
             this.cmbCmdDelimiter.Location = new System.Drawing.Point(6, 40);
             this.cmbCmdDelimiter.Name = "cmbCmdDelimiter";
             this.cmbCmdDelimiter.Size = new System.Drawing.Size(150, 20);
