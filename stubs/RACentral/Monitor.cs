@@ -193,7 +193,7 @@ namespace RACentral
                     {
                         if (!Active(s, c)) continue;
                         int size = ValueSize(Opt.SlotIds[s]);
-                        Input i = inputs[s, c] ?? new Input { Dc = 0, Amp = 0.5, Freq = 10 * (c + 1) };
+                        Input i = InputOf(s, c);
                         double w = 2 * Math.PI * i.Freq;
                         p = Put(data, p, size, Output(s, c, i.Dc + i.Amp * Math.Sin(w * t)));
                         if (pp)
@@ -208,6 +208,12 @@ namespace RACentral
                 if (kind != MonitorKind.Memory) p += 2; // ステータス (0)
             }
             return data;
+        }
+
+        /// <summary>A channel's input: its --inputs line, else "0 0.5 10*(ch+1)".</summary>
+        private Input InputOf(int s, int c)
+        {
+            return inputs[s, c] ?? new Input { Dc = 0, Amp = 0.5, Freq = 10 * (c + 1) };
         }
 
         /// <summary>The calibrated output code of input x (004 RA30_ADModule.cs:864-890).</summary>
