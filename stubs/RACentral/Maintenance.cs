@@ -4,7 +4,8 @@
 // the OS setup OS[4..16] (not the calibration, not the serial number):
 // - E10 writes them to <--state>/Snapshot/Settings.bin; S29 dir restores them from dir/Settings.bin
 //   (C:\ is $RA_CROOT; NAK -4 if there is none), St[SettingRecoveryStatus] 1 while it runs, then 0.
-// - E09 (factory setting) restores the settings the stand-in started with.
+// - E09 (factory setting) restores the settings the stand-in started with; M98 s (slot 1..9 or F,
+//   every fitted slot) restores a slot's module parameters so (NAK -2 for an empty slot).
 // - E04 answers, shows Closing (I05) and Shutdown (St[RecordStatus]), closes every connection and
 //   ends the stand-in only; its "with OS" flag is ignored.
 // - E11 mode,text appends "mode<TAB>text" to <--state>/RA3100.log.
@@ -24,6 +25,7 @@ namespace RACentral
     {
         private const int SettingsOSFirst = 4, SettingsOSCount = 13, DiagBytes = 1 << 20;
         private byte[] factorySettings;
+        private int[] factoryMod;
         /// <summary>D11.</summary>
         public string UpdaterFile;
 
@@ -31,7 +33,11 @@ namespace RACentral
         private void StartMaintenance()
         {
             // 他の [Startup] が既定値を入れ終えた後の設定を工場出荷値とする
-            After(0, () => factorySettings = Settings());
+            After(0, () =>
+            {
+                factorySettings = Settings();
+                factoryMod = (int[])Mod.Clone();
+            });
         }
 
         private byte[] Settings()
@@ -80,6 +86,16 @@ namespace RACentral
         {
             Restore(factorySettings);
             return Ack("E09");
+        }
+
+        [Cmd("M98")]
+        private object M98(Request r)
+        {
+            int[] slots = r.Args[0].Trim() == "F" ? Enumerable.Range(0, 9).Where(s => Opt.SlotIds[s] != 0).ToArray() : new[] { r.Int(0) - 1 };
+            if (slots.Any(s => Opt.SlotIds[s] == 0)) return Nak("M98", -2);
+            foreach (int s in slots) Array.Copy(factoryMod, s * 57, Mod, s * 57, 57);
+            PublishModule();
+            return Ack("M98");
         }
 
         [Cmd("E04")]
