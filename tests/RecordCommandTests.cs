@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Text;
@@ -309,6 +310,87 @@ namespace RATests
                 Send(f, "btnCmdLEDCtrl");
                 Send(f, "btnCmdTabTipDrive");
             });
+        }
+
+        /// <summary>The newest memory monitor frame of a device with one RA30-101 (slot 1): its two
+        /// channels' values and the frame's trigger field.</summary>
+        private static void Frame(out short[] ch1, out short[] ch2, out int trigger)
+        {
+            int b = Status()[(int)GBMIF.enStBuff.MemoryOneSampleDataSize], n = 2000;
+            Assert.Equal(4, b);
+            var data = new byte[8 + n * b + 2];
+            IntPtr p = Marshal.AllocHGlobal(8 + 2000 * 290 + 2);
+            try
+            {
+                Assert.Equal(0, GBMIF.GBMReadCurrentSampleEx(GBMIF.GBMConnect("MemoryFrameMonitor"), p));
+                Marshal.Copy(p, data, 0, data.Length);
+            }
+            finally { Marshal.FreeHGlobal(p); }
+            ch1 = new short[n];
+            ch2 = new short[n];
+            for (int k = 0; k < n; k++)
+            {
+                ch1[k] = BitConverter.ToInt16(data, 8 + k * b);
+                ch2[k] = BitConverter.ToInt16(data, 8 + k * b + 2);
+            }
+            trigger = BitConverter.ToUInt16(data, 8 + n * b);
+        }
+
+        private static double Mean(short[] v) { double m = 0; foreach (short x in v) m += x; return m / v.Length; }
+
+        [Fact]
+        public void ZeroCancelAndTriggerPointShowInTheMonitorFrames()
+        {
+            // A device of its own: the zero-cancel stays.
+            Connected(f =>
+            {
+                short[] ch1, ch2, before1, before2;
+                int trigger;
+                Assert.True(UI.WaitFor(() => Status()[(int)GBMIF.enStBuff.MemoryOneSampleDataSize] == 4));
+                Send(f, "btnCmdSetMemMonitorTriggerPoint");
+                Assert.True(UI.WaitFor(() => { Frame(out ch1, out ch2, out trigger); return trigger == 50; }));
+
+                // Channel 1 is a 10 Hz sine: over 2 s its mean is the zero code, and after the
+                // zero-cancel it is moved by the output at that moment.
+                Frame(out before1, out before2, out trigger);
+                UI.Set(f, "txtCmdZeroCancelSlot", "0");
+                UI.Set(f, "txtCmdZeroCancelCh", "0");
+                Send(f, "btnCmdZeroCancel");
+                UI.WaitFor(() => false, 500);
+                Frame(out ch1, out ch2, out trigger);
+                double shift = Mean(before1) - Mean(ch1);
+                Assert.InRange(shift, before1.Min() - 50.0, before1.Max() + 50.0);
+                Assert.True(Math.Abs(shift) > 1, shift.ToString());
+                Assert.InRange(Mean(ch2) - Mean(before2), -50, 50);
+                Assert.InRange(ch1.Max() - ch1.Min() - (before1.Max() - before1.Min()), -100, 100);
+
+                // Slot 9 and channel 4 are refused before anything is sent.
+                UI.Set(f, "txtCmdZeroCancelSlot", "9");
+                UI.Click(f, "btnCmdZeroCancel");
+                Assert.Equal(Color.Red.ToArgb(), UI.Get<Button>(f, "btnCmdZeroCancel").BackColor.ToArgb());
+            }, "1,0,0,0,0,0,0,0,0");
+        }
+
+        [Fact]
+        public void InitModuleParametersRestoresTheSlotsStartUpValues()
+        {
+            Connected(f =>
+            {
+                var g = new GBMIF();
+                Assert.True(g.ConnectToModuleParameterBuffer(false, "127.0.0.1", "9002"));
+                var block = new int[57];
+                Assert.True(g.ReadModuleParameter(0, block));
+                int[] start = (int[])block.Clone();
+                block[0] = 0;
+                block[5] = 12345;
+                Assert.True(g.WriteModuleParameter(0, block));
+                // The device takes what a user program writes within 100 ms.
+                UI.WaitFor(() => false, 300);
+                UI.Set(f, "txtSlotSetModuleToInitial", "0");
+                Send(f, "btnSetModuleToInitialValue");
+                Assert.True(g.ReadModuleParameter(0, block));
+                Assert.Equal(start, block);
+            }, "1,0,0,0,0,0,0,0,0");
         }
 
         [Fact]
