@@ -62,10 +62,13 @@ namespace RATests
             return st;
         }
 
+        /// <summary>Bytes of the largest sample (the memory frame monitor).</summary>
+        private const int MaxSample = 8 + 2000 * 290 + 2;
+
         /// <summary>Seconds since 1970 of the newest sample of a buffer.</summary>
         private static uint Stamp(string buffer)
         {
-            IntPtr p = Marshal.AllocHGlobal(2048);
+            IntPtr p = Marshal.AllocHGlobal(MaxSample);
             try
             {
                 Assert.Equal(0, GBMIF.GBMReadCurrentSampleEx(GBMIF.GBMConnect(buffer), p));
@@ -319,7 +322,7 @@ namespace RATests
             int b = Status()[(int)GBMIF.enStBuff.MemoryOneSampleDataSize], n = 2000;
             Assert.Equal(4, b);
             var data = new byte[8 + n * b + 2];
-            IntPtr p = Marshal.AllocHGlobal(8 + 2000 * 290 + 2);
+            IntPtr p = Marshal.AllocHGlobal(MaxSample);
             try
             {
                 Assert.Equal(0, GBMIF.GBMReadCurrentSampleEx(GBMIF.GBMConnect("MemoryFrameMonitor"), p));
@@ -368,6 +371,26 @@ namespace RATests
                 UI.Set(f, "txtCmdZeroCancelSlot", "9");
                 UI.Click(f, "btnCmdZeroCancel");
                 Assert.Equal(Color.Red.ToArgb(), UI.Get<Button>(f, "btnCmdZeroCancel").BackColor.ToArgb());
+            }, "1,0,0,0,0,0,0,0,0");
+        }
+
+        [Fact]
+        public void ReadFFTDataFillsTheFFTBufferUntilStopped()
+        {
+            Connected(f =>
+            {
+                // 2000 samples every 100 ms (the command's default cycle); 0 stops.
+                UI.Set(f, "txtCmdReadFFTDataSampNum", "2000");
+                Send(f, "btnCmdReadFFTData");
+                uint first = 0;
+                Assert.True(UI.WaitFor(() => { try { first = Stamp("FFTSampData"); return true; } catch (Exception) { return false; } }));
+                Assert.True(UI.WaitFor(() => Stamp("FFTSampData") > first, 3000));
+                UI.Set(f, "txtCmdReadFFTDataSampNum", "0");
+                Send(f, "btnCmdReadFFTData");
+                UI.WaitFor(() => false, 300);
+                uint last = Stamp("FFTSampData");
+                UI.WaitFor(() => false, 1500);
+                Assert.Equal(last, Stamp("FFTSampData"));
             }, "1,0,0,0,0,0,0,0,0");
         }
 
