@@ -18,10 +18,10 @@ namespace RATests
     /// </summary>
     public class RecordCommandTests
     {
-        private static void Connected(Action<RAChkRecord> body, string slots = StandIns.DefaultSlots)
+        private static void Connected(Action<RAChkRecord> body, string slots = RecordTests.Slots)
         {
             StandIns.Device(slots);
-            UI.Run(() => new RAChkRecord(), f =>
+            UI.Run(RecordTests.Create, f =>
             {
                 UI.Click(f, "btnCntGBM");
                 UI.AssertStatus(UI.Get<TextBox>(f, "txtCntGBMStatus"), "Success to connect.", Color.LightBlue);
@@ -208,6 +208,27 @@ namespace RATests
                 Assert.True(UI.Get<CheckBox>(f, "chkBuzzerDriveStatus").Checked);
                 Assert.Equal("FEED", UI.Get<ComboBox>(f, "cmbTRIGKey").Text);
                 Assert.True(UI.Get<CheckBox>(f, "chkAutoDeleteStatus").Checked);
+            });
+        }
+
+        [Fact]
+        public void AutoDeleteRunsForAWhileAfterRecordingStops()
+        {
+            Connected(f =>
+            {
+                var active = UI.Get<TextBox>(f, "txtAutoDeleteActiveStatus");
+                var status = UI.Get<Label>(f, "lblRecStatus");
+                UI.Get<CheckBox>(f, "chkAutoDeleteStatus").Checked = true;
+                Send(f, "btnAutoDeleteSetCmd");
+                Select(f, "cmbRecordStartAndStop", "Start");
+                Send(f, "btnRecordStartAndStop");
+                Assert.True(UI.WaitFor(() => status.Text == "Recording"));
+                Send(f, "btnAutoDeleteActiveStatusReadCmd");
+                Assert.Equal("0", active.Text);
+                Select(f, "cmbRecordStartAndStop", "Stop");
+                Send(f, "btnRecordStartAndStop");
+                Assert.True(UI.WaitFor(() => { UI.Click(f, "btnAutoDeleteActiveStatusReadCmd"); return active.Text == "1"; }));
+                Assert.True(UI.WaitFor(() => { UI.Click(f, "btnAutoDeleteActiveStatusReadCmd"); return active.Text == "0"; }, 4000));
             });
         }
 

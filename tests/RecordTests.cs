@@ -12,13 +12,13 @@ namespace RATests
     public class RecordTests
     {
         /// <summary>The default modules on a device of their own, so the records made here stay out of other tests.</summary>
-        private const string Slots = StandIns.DefaultSlots + ":1.0.0";
+        internal const string Slots = StandIns.DefaultSlots + ":1.0.0";
 
         /// <summary>
         /// The form as ./run starts it, with no argument: the constructor then builds the trigger
         /// tab; the test host's own arguments would send it down the module preview branch.
         /// </summary>
-        private static RAChkRecord Create()
+        internal static RAChkRecord Create()
         {
             var f = new RAChkRecord();
             object[] tbp = { UI.Get<TabControl>(f, "tbcChkRecord").Controls[2] };
