@@ -49,8 +49,10 @@ namespace RATests
             {
                 foreach (Form o in Application.OpenForms)
                 {
-                    if (o == f) continue;
-                    text = (string)o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+                    // Mono's message box keeps its text in a private field; other forms have none
+                    var field = o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (field == null) continue;
+                    text = (string)field.GetValue(o);
                     t.Stop();
                     o.Close();
                     break;
