@@ -35,7 +35,8 @@ namespace RATests
                 catch (Exception e) { error = e; }
                 finally
                 {
-                    try { f?.Close(); f?.Dispose(); } catch (Exception) { }
+                    // Mono leaves a form's owned forms open when it closes (006's frame chart)
+                    try { foreach (Form o in f?.OwnedForms ?? new Form[0]) o.Close(); f?.Close(); f?.Dispose(); } catch (Exception) { }
                 }
             });
             t.SetApartmentState(ApartmentState.STA);
