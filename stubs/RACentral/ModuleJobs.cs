@@ -101,9 +101,8 @@ namespace RACentral
             foreach (var t in targets)
             {
                 int s = t.Item1, c = t.Item2;
-                Input i = inputs[s, c];
                 // R_BAL を除いた今の DC 出力
-                int bal = (int)Math.Round(Output(s, c, i == null ? 0 : i.Dc) + RBal(s, c));
+                int bal = (int)Math.Round(Output(s, c, InputOf(s, c).Dc) + RBal(s, c));
                 bool over = Math.Abs(bal) > 0xFFFF;
                 if (!over)
                 {
@@ -123,11 +122,7 @@ namespace RACentral
             var targets = Targets(r, 4, 2, out nak);
             if (targets == null) return nak;
             ReadInputs();
-            foreach (var t in targets)
-            {
-                Input i = inputs[t.Item1, t.Item2];
-                Ctrl2Result(t.Item1, t.Item2, 18, 3, i != null && i.Open ? 4u : 0);
-            }
+            foreach (var t in targets) Ctrl2Result(t.Item1, t.Item2, 18, 3, InputOf(t.Item1, t.Item2).Open ? 4u : 0);
             return Ack("E23");
         }
     }
