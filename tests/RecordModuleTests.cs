@@ -1,8 +1,10 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using RA3100ChkRecord;
+using RAUtilCS;
 using Xunit;
 
 namespace RATests
@@ -98,23 +100,46 @@ namespace RATests
             for (int i = 0; i < n; i++) Assert.True(values[i, 1] == Shown(Find(tab, values[i, 0]), values[i, 1]), values[i, 0] + ": " + Shown(Find(tab, values[i, 0]), values[i, 1]));
         }
 
-        [Fact]
-        public void Module101AppliedReadBackAndFilterAdjust()
+        /// <summary>The first value of the newest memory monitor frame: slot 1's first active channel.</summary>
+        private static short FirstValue()
         {
-            Connected(Slots, 0, (f, tab) =>
+            IntPtr p = Marshal.AllocHGlobal(8 + 2000 * 290 + 2);
+            try
             {
-                Walk(tab, "btn1Read0", new[,] {
-                    { "chk1ActiveCh1_0", "False" }, { "cmb1Range1_0", "±5V" }, { "cmb1InputJoin1_0", "AC" },
-                    { "cmb1Filter1_0", "300Hz" }, { "cmb1AAFilter1_0", "ON" }, { "cmb1Range0_0", "±0.1V" } },
-                    "btn1Apply0_1", "btn1Apply0_0");
+                Assert.Equal(0, GBMIF.GBMReadCurrentSampleEx(GBMIF.GBMConnect("MemoryFrameMonitor"), p));
+                return Marshal.ReadInt16(p, 8);
+            }
+            finally { Marshal.FreeHGlobal(p); }
+        }
 
-                // D10: the typed value goes with the chosen AAF value; text that is no number is refused in red.
-                Show(Find(tab, "cmb1AAFValue1_0"), "8KHz");
-                Show(Find(tab, "txt1FilterAdjust1_0"), "250");
-                AssertNotRed(Press(tab, "btn1FilterAdjust0#1"));
-                Show(Find(tab, "txt1FilterAdjust1_0"), "-1");
-                Assert.Equal(Color.Red.ToArgb(), Press(tab, "btn1FilterAdjust0#1").BackColor.ToArgb());
-            });
+        [Fact]
+        public void Module101AppliedReadBackZeroCancelAndFilterAdjust()
+        {
+            // Ch0 at 30 % of full scale DC.
+            File.WriteAllText(StandIns.Inputs, "1 1 0.3 0 10\n");
+            try
+            {
+                Connected(Slots, 0, (f, tab) =>
+                {
+                    Walk(tab, "btn1Read0", new[,] {
+                        { "chk1ActiveCh1_0", "False" }, { "cmb1Range1_0", "±5V" }, { "cmb1InputJoin1_0", "AC" },
+                        { "cmb1Filter1_0", "300Hz" }, { "cmb1AAFilter1_0", "ON" }, { "cmb1Range0_0", "±0.1V" } },
+                        "btn1Apply0_1", "btn1Apply0_0");
+
+                    // E01 for Ch0: its present output (16 + 0.3 x (31760 - 16) codes) is taken off.
+                    Assert.True(UI.WaitFor(() => Math.Abs(FirstValue() - 9539) < 2), FirstValue().ToString());
+                    AssertNotRed(Press(tab, "btn1ZeroCancel0#0"));
+                    Assert.True(UI.WaitFor(() => Math.Abs(FirstValue()) < 2), FirstValue().ToString());
+
+                    // D10: the typed value goes with the chosen AAF value; text that is no number is refused in red.
+                    Show(Find(tab, "cmb1AAFValue1_0"), "8KHz");
+                    Show(Find(tab, "txt1FilterAdjust1_0"), "250");
+                    AssertNotRed(Press(tab, "btn1FilterAdjust0#1"));
+                    Show(Find(tab, "txt1FilterAdjust1_0"), "-1");
+                    Assert.Equal(Color.Red.ToArgb(), Press(tab, "btn1FilterAdjust0#1").BackColor.ToArgb());
+                });
+            }
+            finally { File.WriteAllText(StandIns.Inputs, ""); }
         }
 
         [Fact]
@@ -199,6 +224,7 @@ namespace RATests
                     { "chkActiveCh1", "False" }, { "cboInputRangeCh1", "2" }, { "cboSigCh1", "1" }, { "cboCouplingCh1", "0" },
                     { "cboFilterCh1", "1" }, { "cboMeasModeCh1", "1" }, { "cboResponseCh1", "1" } },
                     "btnApplyCh1");
+                AssertNotRed(Press(tab, "btnZeroCancelCh2"));
                 UI.Set(f, "txtCmdReadBAR", "0");
                 UI.Set(f, "txtCmdReadRegOffset", "6110");
                 Press(f, "btnCmdReadReg");
@@ -232,6 +258,8 @@ namespace RATests
                     { "cboInputJoinCh2", "2" }, { "cboLPFCh2", "3" }, { "cboAAFCh2", "5" }, { "cboMeasModeCh2", "1" },
                     { "cboMeasFuncCh2", "2" }, { "cboInverterCh2", "1" }, { "cboCurSourceCh2", "1" } },
                     "btnApplyCh2");
+
+                AssertNotRed(Press(tab, "btnZeroCancelCh2"));
 
                 // TEDS read sends the settings with the read request, then shows the tab again.
                 Show(Find(tab, "cboLPFCh1"), "4");
