@@ -208,7 +208,7 @@ namespace RATests
             byte[] fft = Enumerable.Range(0, 100).Select(i => (byte)(i + 1)).ToArray();
             Connected(f =>
             {
-                // The stand-in publishes no monitor data yet: the test writes it.
+                // The test writes its own samples, so the dumped bytes are known.
                 WriteSample("MemoryFrameMonitor", 5, 0, fft);
                 UI.Get<ComboBox>(f, "cmbFrameDataSrc").SelectedItem = "Memory";
                 UI.Set(f, "txtIMFSampleNumberOfFrame", "10");

@@ -53,12 +53,13 @@ namespace RATests
 
         /// <summary>
         /// Starts stubs/name/bin/Debug/name.exe under Mono and waits for its port. A shell beside
-        /// it ends it when this test process is gone (Mono's test host exits without ProcessExit).
+        /// it ends it when this test process is gone (Mono's test host exits without ProcessExit);
+        /// its stdout carries only the stand-in's pid, so an unread pipe never fills.
         /// </summary>
         public static Process Start(string name, int port, string args)
         {
             string exe = Path.Combine(Root, "stubs", name, "bin", "Debug", name + ".exe");
-            string watch = "mono '" + exe + "' " + args + " & c=$!; echo $c; while kill -0 "
+            string watch = "mono '" + exe + "' " + args + " >/dev/null & c=$!; echo $c; while kill -0 "
                 + Process.GetCurrentProcess().Id + " 2>/dev/null && kill -0 $c 2>/dev/null; do sleep 1; done; kill $c 2>/dev/null";
             var psi = new ProcessStartInfo("sh", "-c \"" + watch + "\"")
             {
