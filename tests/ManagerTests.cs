@@ -104,7 +104,8 @@ namespace RATests
         {
             Connected("CentMng", (f, host, work) =>
             {
-                string and = Path.Combine(work, "RA3100Updater.and");
+                // a name in Japanese reaches RAManager whole only when both sides use Shift_JIS
+                string and = Path.Combine(work, "更新.and");
                 using (var zip = ZipFile.Open(and, ZipArchiveMode.Create))
                     using (var w = new StreamWriter(zip.CreateEntry("Readme.txt").Open())) w.Write("update");
                 // RAManager's temp folder, under its literal Windows name in the work folder

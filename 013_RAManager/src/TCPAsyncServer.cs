@@ -113,7 +113,7 @@ namespace RAManager
                 if (bytesRead > 0)
                 {
                     // There  might be more data, so store the data received so far.  
-                    state.sb.Append(Encoding.ASCII.GetString(
+                    state.sb.Append(Encoding.GetEncoding("Shift_JIS").GetString(
                         state.buffer, 0, bytesRead));
 
                     // Check for end-of-file tag. If it is not there, read   
