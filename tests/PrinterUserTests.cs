@@ -204,6 +204,7 @@ namespace RATests
                 Assert.Equal(Color.LightBlue.ToArgb(), Back(f, "txtDataSendErr").ToArgb());
                 Assert.Equal("00000001", Text(f, "txtStatusInAck"));
                 Assert.True(long.Parse(Text(f, "txtTotallReadoutSize")) > 5 * 12000);
+                Assert.Equal(Text(f, "txtTotallReadoutSize"), Text(f, "txtTotalTxDataSize"));
                 Assert.True(int.Parse(Text(f, "txtMaxIntervalTime")) > 0);
                 Assert.True(uint.Parse(Text(f, "txtAppDataBufferSpaceMin")) <= uint.Parse(Text(f, "txtAppDataBufferSpaceMax")));
                 Assert.True(uint.Parse(Text(f, "txtAppDataBufferSpaceMax")) > 1000000);
@@ -224,10 +225,15 @@ namespace RATests
                 Assert.Equal(file, Text(f, "txtPrtDataFilePath"));
                 Check(f, "chkTxPrtData", true);
                 bool done = UI.WaitFor(() => Text(f, "txtTotallReadoutSize") == "100000");
+                // ticks past the file's end read no new ack: the panel keeps the last one
+                UI.WaitFor(() => false, 1500);
                 Check(f, "chkTxPrtData", false);
                 Tab(f, "tbpGetCmds");
                 UI.Click(f, "btnReadBufferSize");
+                UI.Click(f, "btnReadPrtStatus");
                 Assert.True(done, Text(f, "txtStatusWhenTxData"));
+                Assert.Equal("100000", Text(f, "txtTotalTxDataSize"));
+                Assert.Equal(Text(f, "txtBufferFreeSpace"), Text(f, "txtApplicationBufferFreesapce"));
                 // Rec is off: the stand-in holds every byte sent
                 Assert.Equal("100000", Text(f, "txtRemainDataSizeInBuffer"));
             });

@@ -786,6 +786,7 @@ namespace PrinterUser
                     // This total is also the next file offset, so it must grow by exactly the
                     // bytes read, not the bytes planned.
                     gulTotalReadoutDataSize += uiDataPos;
+                    gulTotalTxSize += uiDataPos;
                 }
             }
             catch (Exception err)

@@ -208,6 +208,8 @@ namespace PrinterUser
         private object objDataLock = new object();
         // 受信済みで行末(CR LF)が未着のデータACK
         private string stDataAckRest = "";
+        // 最後に読めたデータACK(新しいACKが未着のときに返す)
+        private tDataSendAck tLastDataAck = new tDataSendAck(0);
 
         #region 通信IF
         public bool ConnectToCmdSocket(string instIPAddress, string instPort, ref string inrefstErrorMes)
@@ -592,7 +594,7 @@ namespace PrinterUser
         /// <summary>
         /// 印字データのACKを1件読む。送信周期を止めないよう、届いている分だけを読んで待たない。
         /// "ACK DATA,iStatus,FPGA空き,App空き,紙送り長,ステータス"
-        /// 戻り値: 0 = 読めた、-1 = 未着か通信エラー
+        /// 戻り値: 0 = 読めた、-1 = 未着か通信エラー(inreftAckには最後に読めたACKを返す)
         /// </summary>
         public int ReadPrintDataAck(ref tDataSendAck inreftAck)
         {
@@ -601,6 +603,7 @@ namespace PrinterUser
             int iEnd;
             lock (objDataLock)
             {
+                inreftAck = tLastDataAck;
                 try
                 {
                     while (clDataStream.DataAvailable)
@@ -622,6 +625,7 @@ namespace PrinterUser
                     inreftAck.uiAppBufferFreeSpace = UInt32.Parse(stValues[3]);
                     inreftAck.uiPaperLength = UInt32.Parse(stValues[4]);
                     inreftAck.ucFPGAStatus = Byte.Parse(stValues[5]);
+                    tLastDataAck = inreftAck;
                 }
                 catch
                 {
