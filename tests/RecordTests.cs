@@ -202,14 +202,19 @@ namespace RATests
                 Assert.Equal(Color.Transparent.ToArgb(), label.BackColor.ToArgb());
                 Assert.Equal(Color.Transparent.ToArgb(), UI.Get<Button>(f, "btnRecStop").BackColor.ToArgb());
 
-                // With the internal trigger, the base board's trigger control (0x100) follows.
+                // With the internal trigger, the base board's trigger control (0x100) follows, and
+                // the interval (0x104 low, 0x108 high) is one block: 5k samples at 1 kHz, 5 s in ns.
+                Show(Find(f, "cmbMemRecSmpFreq"), "12");
+                Show(Find(f, "cmbMemRecSizeOfBlock"), "1");
+                Press(f, "btnMemRecSetCmd");
                 UI.Get<CheckBox>(f, "chkInternalTrig").Checked = true;
                 UI.Set(f, "txtCmdReadBAR", "0");
-                UI.Set(f, "txtCmdReadRegOffset", "100");
                 Press(f, "btnRecStart");
                 Assert.True(UI.WaitFor(() => label.Text == "Recording"), label.Text);
-                Press(f, "btnCmdReadReg");
-                Assert.Equal("00000001", UI.Get<TextBox>(f, "txtCmdReadRegValue").Text);
+                Func<string, string> reg = o => { UI.Set(f, "txtCmdReadRegOffset", o); Press(f, "btnCmdReadReg"); return UI.Get<TextBox>(f, "txtCmdReadRegValue").Text; };
+                Assert.Equal("2A05F200", reg("104"));
+                Assert.Equal("00000001", reg("108"));
+                Assert.Equal("00000001", reg("100"));
                 Press(f, "btnRecStop");
                 Assert.True(UI.WaitFor(() => label.Text == "Monitoring"), label.Text);
                 Press(f, "btnCmdReadReg");

@@ -116,8 +116,8 @@ namespace RA3100ChkRecord
 				// A failed read falls back to 10 instead of a computed interval.
 				return 10; //取得できなければ10を返す。
 			}
-			// Example: a table entry of 1000 gives 1/1000 * 10^9 = 1,000,000, and with a count of
-			// 500 the result is 5 * 10^8.
+			// Example: a table entry of 1000 gives 1/1000 * 10^9 = 1,000,000, and with a block of
+			// 5k samples the result is 5 * 10^9.
 			double interval = GetSamplingInterval(param) * (1000 * 1000 * 1000);
 			double count = GetMemRecordSampleCount(param);
 			return interval * count;
@@ -151,7 +151,11 @@ namespace RA3100ChkRecord
 			// the 64-bit value.
 			ulong higValue = (ulong)hight;
 			ulong result = (higValue << 32) | lowValue;
-			return result;
+			// The value is the position in the block-size list (63 the last item); its item gives
+			// the sample count.
+			double[] values = {2000, 5000, 10000, 20000, 50000, 100000, 200000, 500000, 1000000, 2000000,
+				5000000, 10000000, 20000000, 50000000, 100000000, 200000000, 500000000, 1000000000, 2000000000};
+			return values[GetSamplingFreqCmbIndex(cmbMemRecSizeOfBlock, (uint)result)];
 		}
 
 		// 動作モード設定パラメータ設定コマンド
