@@ -156,9 +156,14 @@ namespace RATests
                 Select(f, "cmbCOMPortCmdBaudRate", "115200");
                 UI.Get<ComboBox>(f, "cmbCOMPortCmdDataBit").SelectedIndex = 1;
                 UI.Get<ComboBox>(f, "cmbCOMPortCmdParityBit").SelectedIndex = 2;
-                UI.Get<ComboBox>(f, "cmbCOMPortCmdStopBit").SelectedIndex = 1;
+                Select(f, "cmbCOMPortCmdStopBit", "2bit");
                 UI.Get<ComboBox>(f, "cmbCOMPortCmdFlowCtrl").SelectedIndex = 1;
                 Send(f, "btnSetCOMPortCmd");
+                // The device holds the member the choice names, not the list position.
+                var g = new GBMIF();
+                var sys = new GBMIF.tSysInfoParameters(0);
+                Assert.True(g.ConnectToSysInfo(false, "127.0.0.1", "9002") && g.ReadSysInfo(ref sys));
+                Assert.Equal((int)RAChkCmd.enCOMStopBit.Bit2, sys.iCOMStopBit);
                 UI.Get<CheckBox>(f, "chkBuzzerDriveStatus").Checked = true;
                 Send(f, "btnBuzzerDrive");
                 Select(f, "cmbTRIGKey", "FEED");

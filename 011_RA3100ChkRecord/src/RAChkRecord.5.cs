@@ -322,7 +322,7 @@ namespace RA3100ChkRecord
 			tCOMp.enBaudRate	= (RAChkCmd.enCOMBaudRate)cmbCOMPortCmdBaudRate.SelectedIndex;
 			tCOMp.enDatabit	= (RAChkCmd.enCOMDataBit)cmbCOMPortCmdDataBit.SelectedIndex;
 			tCOMp.enParityBit	= (RAChkCmd.enCOMParityBit)cmbCOMPortCmdParityBit.SelectedIndex;
-			tCOMp.enStopBit	= (RAChkCmd.enCOMStopBit)cmbCOMPortCmdStopBit.SelectedIndex;
+			tCOMp.enStopBit	= cmbCOMPortCmdStopBit.SelectedIndex == 1 ? RAChkCmd.enCOMStopBit.Bit2 : RAChkCmd.enCOMStopBit.Bit1;
 			tCOMp.enFlowCtrl	= (RAChkCmd.enCOMFlowCtrl)cmbCOMPortCmdFlowCtrl.SelectedIndex;
 
 			if(gclCmd.COMPortControl(tCOMp) == true)
@@ -393,10 +393,10 @@ namespace RA3100ChkRecord
 						txtSystemGBMStatus.Text	= "Parity bit range over:" + tSysInfo.iCOMParityBit.ToString();
 					else
 						cmbCOMPortCmdParityBit.SelectedIndex	= tSysInfo.iCOMParityBit;
-					if(tSysInfo.iCOMStopBit < 0 || tSysInfo.iCOMStopBit >= cmbCOMPortCmdStopBit.Items.Count)
+					if(tSysInfo.iCOMStopBit != (int)RAChkCmd.enCOMStopBit.Bit1 && tSysInfo.iCOMStopBit != (int)RAChkCmd.enCOMStopBit.Bit2)
 						txtSystemGBMStatus.Text	= "Stop bit range over:" + tSysInfo.iCOMStopBit.ToString();
 					else
-						cmbCOMPortCmdStopBit.SelectedIndex	= tSysInfo.iCOMStopBit;
+						cmbCOMPortCmdStopBit.SelectedIndex	= tSysInfo.iCOMStopBit == (int)RAChkCmd.enCOMStopBit.Bit2 ? 1 : 0;
 					if(tSysInfo.iCOMFlowCtrl < 0 || tSysInfo.iCOMFlowCtrl >= cmbCOMPortCmdFlowCtrl.Items.Count)
 						txtSystemGBMStatus.Text	= "Flow control range over:" + tSysInfo.iCOMFlowCtrl.ToString();
 					else
