@@ -284,7 +284,7 @@ namespace RATests
             Connected(OtherSlots, 0, (f, tab) =>
             {
                 Walk(tab, "btn5Read0", new[,] {
-                    { "chk5ChActive3_0", "True" }, { "cmb5Input3_0", "1" }, { "cmb5Voltage3_0", "2" }, { "cmb5Conect3_0", "1" } },
+                    { "chk5ChActive3_0", "True" }, { "cmb5Input3_0", "1" }, { "cmb5Voltage3_0", "2" }, { "cmb5Conect3_0", "2" } },
                     "btn5Apply3_0");
                 Assert.True(((CheckBox)Find(tab, "chk5Active0")).Checked);
 

@@ -320,7 +320,7 @@ namespace RA3100ChkRecord
                 for (i = 0; i < _103msChRowNum; i++)
                 {
                     // Words 2 to 17 hold one word per channel: bit 0 is input type, bits 16 to 17
-                    // are detection voltage and bit 24 is contact resistance. For example,
+                    // are detection voltage and bits 24 to 25 are contact resistance. For example,
                     // 0x01020001 gives Contact, 4.0V, 5kΩ.
                     uiGetData = (uint)data[idex++];
 
@@ -328,7 +328,7 @@ namespace RA3100ChkRecord
                     // A field value with no matching item makes SelectedIndex throw, so the method
                     // returns false. Channels already filled keep their new values.
                     cmbVoltage[i].SelectedIndex = (int)((uiGetData >> 16) & 0x000000003);
-                    cmbConect[i].SelectedIndex = (int)((uiGetData >> 24) & 0x000000001);
+                    cmbConect[i].SelectedIndex = (int)((uiGetData >> 24) & 0x000000003);
                 }
             }
             catch
