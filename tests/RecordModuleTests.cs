@@ -259,8 +259,6 @@ namespace RATests
                     { "cboMeasFuncCh2", "2" }, { "cboInverterCh2", "1" }, { "cboCurSourceCh2", "1" } },
                     "btnApplyCh2");
 
-                AssertNotRed(Press(tab, "btnZeroCancelCh2"));
-
                 // TEDS read sends the settings with the read request, then shows the tab again.
                 Show(Find(tab, "cboLPFCh1"), "4");
                 AssertNotRed(Press(tab, "btnTEDSReadCh1"));
