@@ -259,6 +259,19 @@ namespace RATests
                     { "cboMeasFuncCh2", "2" }, { "cboInverterCh2", "1" }, { "cboCurSourceCh2", "1" } },
                     "btnApplyCh2");
 
+                // Another sensitivity typed: its list (2 to 200m/s^2) lacks the range the device holds, which Read shows.
+                var sensitivity = (TextBox)Find(tab, "txtSensitivityCh2");
+                var range = (ComboBox)Find(tab, "cboInputRangeCh2");
+                sensitivity.Focus();
+                sensitivity.Text = "50";
+                range.Focus();
+                UI.Pump();
+                Assert.Equal("50.000", sensitivity.Text);
+                Assert.Equal(-1, range.Items.IndexOf("3160m/s^2"));
+                AssertNotRed(Press(tab, "btnRead"));
+                Assert.Equal("0.200", sensitivity.Text);
+                Assert.Equal("3160m/s^2", range.SelectedItem);
+
                 // TEDS read sends the settings with the read request, then shows the tab again.
                 Show(Find(tab, "cboLPFCh1"), "4");
                 AssertNotRed(Press(tab, "btnTEDSReadCh1"));

@@ -196,13 +196,6 @@ namespace RA3100ChkRecord
                 index = (int)eRA30_109_GBMPrm.eRA30_109_GBMPrm_InputMeth_Ch1 + ch;
                 RA30_Common.SetComboBox(chControls.cboInputMeth, prm[index]);
 
-                //Input Range
-                index = (int)eRA30_109_GBMPrm.eRA30_109_GBMPrm_InputRange_Ch1 + ch;
-                // A stored index with no matching text yields an empty string, which selects
-                // nothing and leaves SensitivityChange returning early.
-                string rangeText = GetRangeText(chControls, prm[index]);
-                chControls.cboInputRange.SelectedItem = (object)rangeText;
-
                 //Sensitivity
                 //Note: this value is equal evalue determined by the input format.
                 //      So need to convert it to input value depending on the input format.
@@ -212,8 +205,17 @@ namespace RA3100ChkRecord
                 double value = prm[index] / 1000.0;
                 double sensitivity = GetSensitivityFromEval(chControls, value);
                 chControls.txtSensitivity.Text = sensitivity.ToString(formatSensitivity);
-                // Rebuilds the range list to match the just-loaded sensitivity, since the list may
-                // still hold the row of the previous sensitivity.
+                // Rebuilds the range list to match the just-loaded sensitivity before the stored
+                // range is selected, since the list may still hold the row of the previous one.
+                SensitivityChange(ch);
+
+                //Input Range
+                index = (int)eRA30_109_GBMPrm.eRA30_109_GBMPrm_InputRange_Ch1 + ch;
+                // A stored index with no matching text yields an empty string, which selects
+                // nothing.
+                string rangeText = GetRangeText(chControls, prm[index]);
+                chControls.cboInputRange.SelectedItem = (object)rangeText;
+                // With nothing selected before, the call above left the list whole; this narrows it.
                 SensitivityChange(ch);
 
                 //Input Coupling
