@@ -13,8 +13,7 @@ using Xunit;
 namespace RATests
 {
     /// <summary>
-    /// 011: the Command tab against the device stand-in. D01 (universal) is not tested: no D01
-    /// action is defined, so the device refuses it and RAChkCmd shows a modal MessageBox.
+    /// 011: the Command tab against the device stand-in.
     /// </summary>
     public class RecordCommandTests
     {
@@ -333,6 +332,12 @@ namespace RATests
 
                 Send(f, "btnCmdLEDCtrl");
                 Send(f, "btnCmdTabTipDrive");
+
+                // Universal (D01): no action is defined, so the device answers the four values sent.
+                string[] uni = { "7", "-2", "30000", "-400000" };
+                for (int i = 0; i < 4; i++) UI.Set(f, "txtCmdUniP" + (i + 1), uni[i]);
+                Send(f, "btnCmdUni");
+                for (int i = 0; i < 4; i++) Assert.Equal(uni[i], UI.Get<TextBox>(f, "txtCmdUniAck" + (i + 1)).Text);
             });
         }
 

@@ -12,7 +12,7 @@
 // - D11 path stores the updater file (NAK -4 if it is missing); there is nothing to run.
 // - C01 b sets St[DiagnosisStatus]. C02 runs a 3 s write/read/delete test of a file in --state:
 //   St[SSDDiagnosisResult] 1 while it runs, then 0 (read back what was written) or -1.
-// - D01 has no action defined in the code: NAK D01,10,-1.
+// - D01 has no action defined in the code: ACK D01 with the four values sent.
 // See STANDINS.md sections 3d and 3f.
 using System;
 using System.IO;
@@ -158,7 +158,7 @@ namespace RACentral
         [Cmd("D01")]
         private object D01(Request r)
         {
-            return Nak("D01", -1);
+            return Ack("D01", r.Int(0), r.Int(1), r.Int(2), r.Int(3));
         }
     }
 }
