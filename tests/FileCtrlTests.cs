@@ -125,8 +125,7 @@ namespace RATests
         {
             Connected(f =>
             {
-                // The drive D stands beside the stand-in's C:\ folder.
-                Directory.CreateDirectory(Path.Combine(StandIns.CRoot, "..", "D"));
+                // The data drive D: the stand-in makes it beside its C:\ folder when it starts.
                 UI.Set(f, "txtTrimDisk", "D");
                 Job(f, "btnDiskTrimCmd", "Triming");
             });

@@ -3,8 +3,9 @@
 // about 1 s apart: 1 Preparing -> 2 Copying (F01 file, F02 directory) / 3 Deleting (F03 file, F04
 // directory) / 4 Triming (F05) -> 0 Idle; 5 Error when the operation fails; F07 -> 6 TaskTerm -> 0.
 // The operation is real and runs on the typed path, C:\ standing for $RA_CROOT as in the kernel32
-// stand-in; F05 only checks that the drive's folder $RA_CROOT/../<letter> exists. The state is
-// answered by F06 and shown in St[FileControlStatus]. See STANDINS.md sections 3d and 3f.
+// stand-in; F05 only checks that the drive's folder $RA_CROOT/../<letter> exists (D, the data
+// drive, is made at start). The state is answered by F06 and shown in St[FileControlStatus]. See
+// STANDINS.md sections 3d and 3f.
 using System;
 using System.IO;
 using RAUtilCS;
@@ -18,6 +19,12 @@ namespace RACentral
         private int fileJob;
 
         public static string CRoot { get { return Environment.GetEnvironmentVariable("RA_CROOT") ?? Path.GetTempPath(); } }
+
+        [Startup]
+        private void StartFileControl()
+        {
+            Directory.CreateDirectory(Path.Combine(CRoot, "..", "D"));
+        }
 
         /// <summary>A path as the device sees it: C:\ (any case, either slash) is $RA_CROOT, '\' is '/'.</summary>
         public static string DevicePath(string path)
