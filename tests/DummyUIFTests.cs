@@ -90,6 +90,17 @@ namespace RATests
                 // The printer scroll box shows the printer scroll buffer, not the SSD one.
                 Raise(f, "txtBufferIDPrtMonitorScroll", "OnClick", EventArgs.Empty);
                 Assert.Equal(GBMIF.GBMConnect("PrinterScrollMonitor").ToString(), UI.Get<TextBox>(f, "txtBuffID").Text);
+
+                // Remote: only this machine's buffer server, port 9002, serves them.
+                var status = UI.Get<TextBox>(f, "txtBufferIDStatusInformation");
+                UI.Get<CheckBox>(f, "chkRemote").Checked = true;
+                UI.Set(f, "txtRemoteIP", "127.0.0.1");
+                UI.Set(f, "txtRemotePort", "9003");
+                Click(f, "btnGBMConnect");
+                Assert.Equal(Color.Red.ToArgb(), status.BackColor.ToArgb());
+                UI.Set(f, "txtRemotePort", "9002");
+                Click(f, "btnGBMConnect");
+                Assert.Equal(Color.LightBlue.ToArgb(), status.BackColor.ToArgb());
             });
         }
 

@@ -8,6 +8,8 @@
  * A sample is an 8-byte time {uint32 sec, nsec} followed by the data;
  * channel c owns W = (sampleSize-8)/channels bytes at offset 8 + c*W.
  * Channel handle = ((inst+1) << 16) | c.
+ * A remote name //host:port/X is X only for this machine's buffer server
+ * (host 127.0.0.1 or localhost, port 9002); any other fails with -1.
  * Returns: 0 success, -5 no sample yet, -1 any other error.
  * Access is serialised by flock on the file plus one process mutex.
  *
@@ -158,13 +160,21 @@ static int split_handle(int handle, int *inst, int *ch)
     return 0;
 }
 
+/* 1 if s, after the "//" of a remote name or server, is this machine's buffer server:
+   host 127.0.0.1 or localhost, port 9002, then '/' or the end. */
+static int remote_here(const char *s)
+{
+    if (strncasecmp(s, "127.0.0.1", 9) != 0 && strncasecmp(s, "localhost", 9) != 0) return 0;
+    return strncmp(s + 9, ":9002", 5) == 0 && (s[14] == '/' || s[14] == 0);
+}
+
 /* ---- exports ---- */
 
 int GBMConnect(const char *name)
 {
     char path[4096];
     struct stat st;
-    if (!name) return -1;
+    if (!name || (strncmp(name, "//", 2) == 0 && !remote_here(name + 2))) return -1;
     const char *slash = strrchr(name, '/');
     if (slash) name = slash + 1;
     if (!*name || strlen(name) >= NAMELEN) return -1;
@@ -216,7 +226,7 @@ int GBMRemoteReadBufferInfoEx(const char *server, int inst, char *name, int *ch,
                               double *timeDiff, int *sampleSize, int *numSamples,
                               unsigned short *dataType, void *reserved)
 {
-    (void)server;
+    if (!server || strncmp(server, "//", 2) != 0 || !remote_here(server + 2)) return -1;
     return GBMReadBufferInfoEx(inst, name, ch, el, timeDiff, sampleSize, numSamples,
                                dataType, reserved);
 }
