@@ -190,26 +190,29 @@ namespace RATests
             {
                 var t = Tab(f, 3);
                 Func<string, string> text = name => UI.Get<TextBox>(t, name).Text;
-                // Digital cal: 0 V and +FS read raw, gain and offset into the list and the FPGA
+                // Digital cal: 0 V and +FS read raw, gain and offset into the list and the FPGA;
+                // measured again, they read raw through the cal just set too
                 UI.Get<ComboBox>(t, "cboCalType").SelectedIndex = 2;
                 UI.Get<ComboBox>(t, "cboRange").SelectedIndex = 3;
-                Input(4, 1, 0);
-                Click(t, "btnMeasZero");
-                Input(4, 1, 1);
-                Click(t, "btnMeasFS");
-                Click(t, "btnCalDigital");
                 string gain = (32000.0 / 31744).ToString("F5");
-                Assert.Equal(new[] { "0010", "7C10", gain, "16.00000" }, new[] { text("txtZeroMeas"), text("txtFSMeas"), text("txtDigitalGain"), text("txtDigitalOffset") });
-                var digital = UI.Get<DataGridView>(t, "dgvDigitalCh1").Rows[3].Cells;
-                Assert.Equal(new object[] { "0010", "7C10", gain, "16.00000" }, new[] { digital[1].Value, digital[2].Value, digital[3].Value, digital[4].Value });
-                Click(t, "btnSetDigitalCal");
+                for (int k = 0; k < 2; k++)
+                {
+                    Input(4, 1, 0);
+                    Click(t, "btnMeasZero");
+                    Input(4, 1, 1);
+                    Click(t, "btnMeasFS");
+                    Click(t, "btnCalDigital");
+                    Assert.Equal(new[] { "0010", "7C10", gain, "16.00000" }, new[] { text("txtZeroMeas"), text("txtFSMeas"), text("txtDigitalGain"), text("txtDigitalOffset") });
+                    var digital = UI.Get<DataGridView>(t, "dgvDigitalCh1").Rows[3].Cells;
+                    Assert.Equal(new object[] { "0010", "7C10", gain, "16.00000" }, new[] { digital[1].Value, digital[2].Value, digital[3].Value, digital[4].Value });
+                    Click(t, "btnSetDigitalCal");
+                }
 
                 // Analog cal (Apply loads signal gain 0.8): through the digital cal +FS reads 20000 μ strain
                 UI.Get<ComboBox>(t, "cboCalType").SelectedIndex = 1;
                 Click(t, "btnApply");
                 Click(t, "btnGetSigGainCal");
                 Assert.Equal("0.80000", text("txtSigGainCal"));
-                UI.WaitFor(() => false, 700); // frames made through the new calibration
                 Click(t, "btnMeasAnalog");
                 Assert.Equal("20000.00000", text("txtAnalogMeas"));
                 Click(t, "btnCalAnalog");

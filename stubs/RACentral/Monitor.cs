@@ -122,7 +122,12 @@ namespace RACentral
         /// <summary>Every 200 ms: the frames, and the scroll records since the last ones.</summary>
         private void MonitorTick()
         {
-            if (++monitorTicks % 2 != 0) return;
+            if (++monitorTicks % 2 == 0) PublishMonitor();
+        }
+
+        /// <summary>The frames and scroll records of now; also at once after a calibration change.</summary>
+        private void PublishMonitor()
+        {
             ReadInputs();
             int[] sizes = { BlockSize(MonitorKind.SSD), BlockSize(MonitorKind.Memory), BlockSize(MonitorKind.Printer) };
             int st = (int)GBMIF.enStBuff.SSDOneSampleDataSize;

@@ -57,12 +57,16 @@ namespace RACentral
         /// 0x1B0-0x1D0, one of CTRL2 0x1A8 the signal and BV gains 0x180/0x188 to 0x1B8/0x1C0, and
         /// completes at once (busy bits 0-5 read 0; CTRL2 keeps bits 6 and 16-20); R_BAL_SET 0x1D8
         /// shows in R_BAL_STATUS 0x1E0; the digital calibration is the monitor's channel gain and
-        /// offset. Returns the value the register then holds.
+        /// offset, in the frames before the write is answered. Returns the value the register then holds.
         /// </summary>
         private uint Write104(int s, uint r, uint value)
         {
             uint ch = r & 4, b = (uint)(s + 1) * SlotBlock;
-            if (DigitalCal104(r) != null) DigitalCal104(r)[s, ch >> 2] = (int)value;
+            if (DigitalCal104(r) != null)
+            {
+                DigitalCal104(r)[s, ch >> 2] = (int)value;
+                PublishMonitor();
+            }
             if (r - ch == 0x168 && (value & 1) != 0)
             {
                 for (uint k = 0; k < 5; k++) Reg[(0, b + 0x1B0 + 8 * k + ch)] = ReadReg(0, b + 0x140 + 8 * k + ch);
