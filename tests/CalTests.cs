@@ -121,6 +121,21 @@ namespace RATests
                 Assert.Equal(gain, grid.Rows[2].Cells[1].Value);
                 Assert.Equal("00000010", grid.Rows[2].Cells[2].Value);
 
+                // A 0 V sample below zero: a negative offset, sent as 16 bits (D09). The newest frame
+                // a chart tool reads (time, slot 1 ch1, ch2, ...) then shows 0 V at (16 + 301) x gain.
+                Input(1, 2, 0);
+                UI.Set(f, "txt1ADCal0VAveData0_Ch1", "FED3");
+                Click(f, "btn1ADCalDo0_Ch1");
+                Assert.Equal("FFFFFED3", UI.Get<TextBox>(f, "txt1ADCalOffset0_Ch1").Text);
+                Click(f, "btn1ADCalWriteToFPGA0_Ch1");
+                UI.AssertStatus(status, "", Color.White);
+                Assert.True(g.ConnectToMemMonitorFrame(false, "", ""));
+                IntPtr frame = System.Runtime.InteropServices.Marshal.AllocHGlobal(12);
+                Assert.True(g.ReadFrameMonitorData(12, frame, GBMIF.enGBMBuffer.MemoryMonitorFrame));
+                Assert.Equal(Math.Round(317 * 32000.0 / (0x7C10 + 301)), System.Runtime.InteropServices.Marshal.ReadInt16(frame, 8 + 2));
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(frame);
+                File.WriteAllText(StandIns.Inputs, "");
+
                 // Tables: written to RAM and EEPROM under their versions, read back over a changed grid
                 UI.Set(f, "txt1ADCalWriteFromApp0", "24051301");
                 Click(f, "btn1ADCalWriteToApp0");

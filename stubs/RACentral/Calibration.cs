@@ -74,14 +74,15 @@ namespace RACentral
             return Ack("D04", (uint)(r.Bool(3) ? FrontFull[s, c] : FrontZero[s, c]));
         }
 
-        /// <summary>D08 s,c,gain (0x1000000 = 1.0) and D09 s,c,offset of a channel; the monitor
-        /// frames show them before the answer.</summary>
+        /// <summary>D08 s,c,gain (0x1000000 = 1.0) and D09 s,c,offset (signed 16-bit) of a channel;
+        /// the monitor frames show them before the answer.</summary>
         [Cmd("D08", "D09")]
         private object D08(Request r)
         {
             int s = r.Int(0) - 1, c = r.Int(1) - 1;
             if (Opt.SlotIds[s] == 0) return Nak(r.Code, -2);
-            (r.Code == "D08" ? ChGain : ChOffset)[s, c] = (int)r.UInt(2);
+            if (r.Code == "D08") ChGain[s, c] = (int)r.UInt(2);
+            else ChOffset[s, c] = (short)r.UInt(2);
             PublishMonitor();
             return Ack(r.Code);
         }
