@@ -268,11 +268,21 @@ namespace RATests
                 Assert.Equal("RTD", UI.Get<ComboBox>(t, "cmb6SensorType_4_1").Text);
                 Assert.Equal("pt1000 0.1mA", UI.Get<ComboBox>(t, "cmb6RTDType_4_1").Text);
 
-                // Zero/full ADC cal: the front end's codes (D04); To ADC (D09 offset, D08 gain);
+                // Zero/full cal: the codes of the inputs applied (D04), each channel and CJC its own
+                // (ch1 at half scale, ch2's CJC on line ch 4); To ADC (D09 offset, D08 gain);
                 // To List: the sensor's page, the rate's row
+                File.WriteAllText(StandIns.Inputs, "5 1 0.5 0 1\n5 2 0 0 1\n5 4 0.25 0 1\n");
+                UI.WaitFor(() => false, 700);
                 Click(t, "btn6ZeroCal_4_1");
+                Click(t, "btn6ZeroCal_4_0");
+                Click(t, "btn6ZeroCJCCal_4_1");
+                File.WriteAllText(StandIns.Inputs, "5 2 1 0 1\n5 4 0.75 0 1\n");
+                UI.WaitFor(() => false, 700);
                 Click(t, "btn6FullCal_4_1");
-                Assert.Equal("00007C10", UI.Get<TextBox>(t, "txt6CalFull_4_1").Text);
+                Click(t, "btn6FullCJCCal_4_1");
+                File.WriteAllText(StandIns.Inputs, "");
+                Assert.Equal(new[] { "00000010", "00007C10", "00003E10", "00001F10", "00005D10" }, new[] { "CalZero_4_1", "CalFull_4_1",
+                    "CalZero_4_0", "CalCJCZero_4_1", "CalCJCFull_4_1" }.Select(n => UI.Get<TextBox>(t, "txt6" + n).Text));
                 Click(t, "btn6CalWriteToADC_4_1");
                 UI.AssertStatus(UI.Get<TextBox>(t, "txt6CalStatus_4"), "", Color.White);
                 Click(t, "btn6CalWriteToList_4_1");
@@ -282,13 +292,11 @@ namespace RATests
                 Assert.Equal("00000010", zero.Text);
                 Assert.Equal("00007C10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
                 // the same for the CJC, to the CJC page
-                Click(t, "btn6ZeroCJCCal_4_1");
-                Click(t, "btn6FullCJCCal_4_1");
                 Click(t, "btn6CalCJCWriteToADC_4_1");
                 UI.AssertStatus(UI.Get<TextBox>(t, "txt6CalStatus_4"), "", Color.White);
                 Click(t, "btn6CalCJCWriteToList_4_1");
                 Assert.Equal("CJC", list.SelectedTab.Text);
-                Assert.Equal("00007C10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
+                Assert.Equal("00005D10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
 
                 // Tables in RAM and EEPROM under their versions
                 UI.Set(t, "txt6ADCalWriteToApp4", "24051305");

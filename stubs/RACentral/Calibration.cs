@@ -2,8 +2,8 @@
 // D02 :5290, D03 :5360; senders 004 RA30_ADModule.cs, RA30_104.cs, RA30_106.cs, RA30_107.2.cs,
 // RA30_109.cs). A table is kept per (slot, EEPROM or RAM, module ID) with its revision; EEPROM
 // tables persist under --state as cal-s<slot>-m<MID>.e2p (revision, then the bytes) and the RAM
-// tables start as copies of them. D04 reads the front end's raw codes, D08/D09 set the channel
-// gain and offset the monitor data goes through (Monitor.cs). See STANDINS.md section 3h.
+// tables start as copies of them. D04 reads a channel's raw code, D08/D09 set the channel gain
+// and offset the monitor data goes through (Monitor.cs). See STANDINS.md section 3h.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -64,14 +64,14 @@ namespace RACentral
             return Encoding.ASCII.GetBytes(Ack("D03", t.Item1, t.Item2.Length) + ",").Concat(t.Item2).ToArray();
         }
 
-        /// <summary>D04 s,c,cjc,full: the front end's raw code at zero or full scale, of the ADC
-        /// channel or of its CJC (channel + 2, 004 RA30_106.cs:1221-1230).</summary>
+        /// <summary>D04 s,c,cjc,full: the raw code of the present input (its DC, as the monitor
+        /// computes it) of the ADC channel or of its CJC (channel + 2, 004 RA30_106.cs:1221-1230).</summary>
         [Cmd("D04")]
         private object D04(Request r)
         {
             int s = r.Int(0) - 1, c = r.Int(1) - 1 + (r.Bool(2) ? 2 : 0);
             if (Opt.SlotIds[s] == 0) return Nak("D04", -2);
-            return Ack("D04", (uint)(r.Bool(3) ? FrontFull[s, c] : FrontZero[s, c]));
+            return Ack("D04", (uint)(int)Math.Round(FrontZero[s, c] + InputOf(s, c).Dc * (FrontFull[s, c] - FrontZero[s, c])));
         }
 
         /// <summary>D08 s,c,gain (0x1000000 = 1.0) and D09 s,c,offset (signed 16-bit) of a channel;

@@ -2,7 +2,8 @@
 // Every 200 ms it publishes the newest 2000 samples to the memory and SSD frame monitors and each
 // new sample (at most 1 kHz) to the three scroll monitors; after R02 it publishes the newest
 // `count` samples to FFTSampData every `cycleMs`. A channel's input comes from --inputs, lines
-// "slot ch dc amp freqHz [open]" (slot 1..9, ch 1..n, full-scale units; re-read on change);
+// "slot ch dc amp freqHz [open]" (slot 1..9, ch 1..n, an RA30-106's CJCs (D04) ch 3..4,
+// full-scale units; re-read on change);
 // unlisted channels get "0 0.5 10*(ch+1)". It goes through the front end (zero/full codes) and
 // the channel calibration kept here (gain, offset, zero-cancel) and an RA30-104's R_BAL.
 using System;
