@@ -121,6 +121,21 @@ namespace RATests
                 Assert.Equal(gain, grid.Rows[2].Cells[1].Value);
                 Assert.Equal("00000010", grid.Rows[2].Cells[2].Value);
 
+                // A 0 V sample below zero: a negative offset, sent as 16 bits (D09). The newest frame
+                // a chart tool reads (time, slot 1 ch1, ch2, ...) then shows 0 V at (16 + 301) x gain.
+                Input(1, 2, 0);
+                UI.Set(f, "txt1ADCal0VAveData0_Ch1", "FED3");
+                Click(f, "btn1ADCalDo0_Ch1");
+                Assert.Equal("FFFFFED3", UI.Get<TextBox>(f, "txt1ADCalOffset0_Ch1").Text);
+                Click(f, "btn1ADCalWriteToFPGA0_Ch1");
+                UI.AssertStatus(status, "", Color.White);
+                Assert.True(g.ConnectToMemMonitorFrame(false, "", ""));
+                IntPtr frame = System.Runtime.InteropServices.Marshal.AllocHGlobal(12);
+                Assert.True(g.ReadFrameMonitorData(12, frame, GBMIF.enGBMBuffer.MemoryMonitorFrame));
+                Assert.Equal(Math.Round(317 * 32000.0 / (0x7C10 + 301)), System.Runtime.InteropServices.Marshal.ReadInt16(frame, 8 + 2));
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(frame);
+                File.WriteAllText(StandIns.Inputs, "");
+
                 // Tables: written to RAM and EEPROM under their versions, read back over a changed grid
                 UI.Set(f, "txt1ADCalWriteFromApp0", "24051301");
                 Click(f, "btn1ADCalWriteToApp0");
@@ -190,26 +205,29 @@ namespace RATests
             {
                 var t = Tab(f, 3);
                 Func<string, string> text = name => UI.Get<TextBox>(t, name).Text;
-                // Digital cal: 0 V and +FS read raw, gain and offset into the list and the FPGA
+                // Digital cal: 0 V and +FS read raw, gain and offset into the list and the FPGA;
+                // measured again, they read raw through the cal just set too
                 UI.Get<ComboBox>(t, "cboCalType").SelectedIndex = 2;
                 UI.Get<ComboBox>(t, "cboRange").SelectedIndex = 3;
-                Input(4, 1, 0);
-                Click(t, "btnMeasZero");
-                Input(4, 1, 1);
-                Click(t, "btnMeasFS");
-                Click(t, "btnCalDigital");
                 string gain = (32000.0 / 31744).ToString("F5");
-                Assert.Equal(new[] { "0010", "7C10", gain, "16.00000" }, new[] { text("txtZeroMeas"), text("txtFSMeas"), text("txtDigitalGain"), text("txtDigitalOffset") });
-                var digital = UI.Get<DataGridView>(t, "dgvDigitalCh1").Rows[3].Cells;
-                Assert.Equal(new object[] { "0010", "7C10", gain, "16.00000" }, new[] { digital[1].Value, digital[2].Value, digital[3].Value, digital[4].Value });
-                Click(t, "btnSetDigitalCal");
+                for (int k = 0; k < 2; k++)
+                {
+                    Input(4, 1, 0);
+                    Click(t, "btnMeasZero");
+                    Input(4, 1, 1);
+                    Click(t, "btnMeasFS");
+                    Click(t, "btnCalDigital");
+                    Assert.Equal(new[] { "0010", "7C10", gain, "16.00000" }, new[] { text("txtZeroMeas"), text("txtFSMeas"), text("txtDigitalGain"), text("txtDigitalOffset") });
+                    var digital = UI.Get<DataGridView>(t, "dgvDigitalCh1").Rows[3].Cells;
+                    Assert.Equal(new object[] { "0010", "7C10", gain, "16.00000" }, new[] { digital[1].Value, digital[2].Value, digital[3].Value, digital[4].Value });
+                    Click(t, "btnSetDigitalCal");
+                }
 
                 // Analog cal (Apply loads signal gain 0.8): through the digital cal +FS reads 20000 μ strain
                 UI.Get<ComboBox>(t, "cboCalType").SelectedIndex = 1;
                 Click(t, "btnApply");
                 Click(t, "btnGetSigGainCal");
                 Assert.Equal("0.80000", text("txtSigGainCal"));
-                UI.WaitFor(() => false, 700); // frames made through the new calibration
                 Click(t, "btnMeasAnalog");
                 Assert.Equal("20000.00000", text("txtAnalogMeas"));
                 Click(t, "btnCalAnalog");
@@ -250,11 +268,21 @@ namespace RATests
                 Assert.Equal("RTD", UI.Get<ComboBox>(t, "cmb6SensorType_4_1").Text);
                 Assert.Equal("pt1000 0.1mA", UI.Get<ComboBox>(t, "cmb6RTDType_4_1").Text);
 
-                // Zero/full ADC cal: the front end's codes (D04); To ADC (D09 offset, D08 gain);
+                // Zero/full cal: the codes of the inputs applied (D04), each channel and CJC its own
+                // (ch1 at half scale, ch2's CJC on line ch 4); To ADC (D09 offset, D08 gain);
                 // To List: the sensor's page, the rate's row
+                File.WriteAllText(StandIns.Inputs, "5 1 0.5 0 1\n5 2 0 0 1\n5 4 0.25 0 1\n");
+                UI.WaitFor(() => false, 700);
                 Click(t, "btn6ZeroCal_4_1");
+                Click(t, "btn6ZeroCal_4_0");
+                Click(t, "btn6ZeroCJCCal_4_1");
+                File.WriteAllText(StandIns.Inputs, "5 2 1 0 1\n5 4 0.75 0 1\n");
+                UI.WaitFor(() => false, 700);
                 Click(t, "btn6FullCal_4_1");
-                Assert.Equal("00007C10", UI.Get<TextBox>(t, "txt6CalFull_4_1").Text);
+                Click(t, "btn6FullCJCCal_4_1");
+                File.WriteAllText(StandIns.Inputs, "");
+                Assert.Equal(new[] { "00000010", "00007C10", "00003E10", "00001F10", "00005D10" }, new[] { "CalZero_4_1", "CalFull_4_1",
+                    "CalZero_4_0", "CalCJCZero_4_1", "CalCJCFull_4_1" }.Select(n => UI.Get<TextBox>(t, "txt6" + n).Text));
                 Click(t, "btn6CalWriteToADC_4_1");
                 UI.AssertStatus(UI.Get<TextBox>(t, "txt6CalStatus_4"), "", Color.White);
                 Click(t, "btn6CalWriteToList_4_1");
@@ -264,13 +292,11 @@ namespace RATests
                 Assert.Equal("00000010", zero.Text);
                 Assert.Equal("00007C10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
                 // the same for the CJC, to the CJC page
-                Click(t, "btn6ZeroCJCCal_4_1");
-                Click(t, "btn6FullCJCCal_4_1");
                 Click(t, "btn6CalCJCWriteToADC_4_1");
                 UI.AssertStatus(UI.Get<TextBox>(t, "txt6CalStatus_4"), "", Color.White);
                 Click(t, "btn6CalCJCWriteToList_4_1");
                 Assert.Equal("CJC", list.SelectedTab.Text);
-                Assert.Equal("00007C10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
+                Assert.Equal("00005D10", UI.Get<TextBox>(list.SelectedTab, "txt6GpbCalFull_4_1_1").Text);
 
                 // Tables in RAM and EEPROM under their versions
                 UI.Set(t, "txt6ADCalWriteToApp4", "24051305");
