@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.IO.Compression;
-using System.Reflection;
 using System.Windows.Forms;
 using RA3100ChkManager;
 using Xunit;
@@ -35,33 +34,6 @@ namespace RATests
                 });
             }
             finally { StandIns.Stop(ref host); }
-        }
-
-        /// <summary>
-        /// Clicks a button that RAChkCmd answers with its modal MessageBox (a NAK): a timer on the
-        /// form's thread closes the box. Returns the box's text, null when none came.
-        /// </summary>
-        private static string ClickThroughMessageBox(Form f, string button)
-        {
-            string text = null;
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form o in Application.OpenForms)
-                {
-                    // Mono's message box keeps its text in a private field; other forms have none
-                    var field = o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (field == null) continue;
-                    text = (string)field.GetValue(o);
-                    t.Stop();
-                    o.Close();
-                    break;
-                }
-            };
-            t.Start();
-            UI.Click(f, button);
-            t.Dispose();
-            return text;
         }
 
         [Fact]
@@ -113,7 +85,7 @@ namespace RATests
                 Directory.CreateDirectory(temp);
                 File.WriteAllText(Path.Combine(temp, "old.txt"), "");
                 UI.Set(f, "txtUpdaterPath", and);
-                Assert.Equal("Error:NAK M02,10,-1", ClickThroughMessageBox(f, "btnDoUpdater"));
+                Assert.Equal("Error:NAK M02,10,-1", UI.ClickThroughMessageBox(f, "btnDoUpdater"));
                 Assert.Equal(Color.Red.ToArgb(), UI.Get<Button>(f, "btnDoUpdater").BackColor.ToArgb());
                 Assert.False(File.Exists(Path.Combine(temp, "old.txt")));
                 Assert.Equal("update", File.ReadAllText(Path.Combine(temp, "Readme.txt")));
@@ -127,7 +99,7 @@ namespace RATests
             {
                 UI.Get<ComboBox>(f, "cmbUpdateStatus").SelectedIndex = 1;
                 // 013 answers M03 by launching explorer.exe, which is not found here
-                Assert.Equal("Error:NAK M03,10,-1", ClickThroughMessageBox(f, "btnDoUpdateStatus"));
+                Assert.Equal("Error:NAK M03,10,-1", UI.ClickThroughMessageBox(f, "btnDoUpdateStatus"));
                 Assert.Equal(Color.Red.ToArgb(), UI.Get<Button>(f, "btnDoUpdateStatus").BackColor.ToArgb());
             });
         }

@@ -341,7 +341,7 @@ namespace RATests
                 // Universal (D01): no action is defined, so the device answers the four values sent.
                 string[] uni = { "7", "-2", "30000", "-400000" };
                 for (int i = 0; i < 4; i++) UI.Set(f, "txtCmdUniP" + (i + 1), uni[i]);
-                Send(f, "btnCmdUni");
+                Assert.Null(UI.ClickThroughMessageBox(f, "btnCmdUni"));
                 for (int i = 0; i < 4; i++) Assert.Equal(uni[i], UI.Get<TextBox>(f, "txtCmdUniAck" + (i + 1)).Text);
             });
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Net;
+using System.Reflection;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
@@ -56,6 +57,33 @@ namespace RATests
         {
             Get<Button>(form, name).PerformClick();
             Pump();
+        }
+
+        /// <summary>
+        /// Clicks a button that RAChkCmd answers with its modal MessageBox (a NAK): a timer on the
+        /// form's thread closes the box. Returns the box's text, null when none came.
+        /// </summary>
+        public static string ClickThroughMessageBox(Form f, string button)
+        {
+            string text = null;
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form o in Application.OpenForms)
+                {
+                    // Mono's message box keeps its text in a private field; other forms have none
+                    var field = o.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (field == null) continue;
+                    text = (string)field.GetValue(o);
+                    t.Stop();
+                    o.Close();
+                    break;
+                }
+            };
+            t.Start();
+            Click(f, button);
+            t.Dispose();
+            return text;
         }
 
         public static void Set(Control form, string name, string text) => Get<Control>(form, name).Text = text;
