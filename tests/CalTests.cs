@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using RA3100ChkCal;
 using RAUtilCS;
@@ -130,10 +131,10 @@ namespace RATests
                 Click(f, "btn1ADCalWriteToFPGA0_Ch1");
                 UI.AssertStatus(status, "", Color.White);
                 Assert.True(g.ConnectToMemMonitorFrame(false, "", ""));
-                IntPtr frame = System.Runtime.InteropServices.Marshal.AllocHGlobal(12);
+                IntPtr frame = Marshal.AllocHGlobal(12);
                 Assert.True(g.ReadFrameMonitorData(12, frame, GBMIF.enGBMBuffer.MemoryMonitorFrame));
-                Assert.Equal(Math.Round(317 * 32000.0 / (0x7C10 + 301)), System.Runtime.InteropServices.Marshal.ReadInt16(frame, 8 + 2));
-                System.Runtime.InteropServices.Marshal.FreeHGlobal(frame);
+                Assert.Equal(Math.Round(317 * 32000.0 / (0x7C10 + 301)), Marshal.ReadInt16(frame, 8 + 2));
+                Marshal.FreeHGlobal(frame);
                 File.WriteAllText(StandIns.Inputs, "");
 
                 // Tables: written to RAM and EEPROM under their versions, read back over a changed grid

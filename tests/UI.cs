@@ -1,8 +1,8 @@
 using System;
 using System.Drawing;
 using System.Net;
-using System.Reflection;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
