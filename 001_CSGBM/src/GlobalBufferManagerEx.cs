@@ -191,9 +191,10 @@ namespace CSGBM
             }
             catch
             {
-                // Every exception thrown in the try, including the invalid handle case, stops here
-                // and is not rethrown.
+                // Every exception thrown in the try, including the invalid handle case, frees the
+                // name buffer here and is then rethrown.
                 Marshal.FreeCoTaskMem(retBufferNamePtr);
+                throw;
             }
         }
 
@@ -282,8 +283,7 @@ namespace CSGBM
             pBufferRead = IntPtr.Add(pBufferRead, sizeof(UInt32) + sizeof(UInt32));
 
             // Only one sample's worth is copied, channels times elements. Element types with no
-            // branch here, such as unsigned ones, pass the size check but leave the array
-            // untouched while still returning true.
+            // typed branch here, such as unsigned ones, are copied as raw bytes.
             if (gBMSampleData.dVal is Byte[] pByte)
                 Marshal.Copy(pBufferRead, pByte, 0, gBMSampleData.iNumberChannels * gBMSampleData.iNumberChannelElements);
             else if (gBMSampleData.dVal is Int16[] pShort)
@@ -296,6 +296,12 @@ namespace CSGBM
                 Marshal.Copy(pBufferRead, pFloat, 0, gBMSampleData.iNumberChannels * gBMSampleData.iNumberChannelElements);
             else if (gBMSampleData.dVal is Double[] pDouble)
                 Marshal.Copy(pBufferRead, pDouble, 0, gBMSampleData.iNumberChannels * gBMSampleData.iNumberChannelElements);
+            else if (gBMSampleData.dVal is Array pArray)
+            {
+                byte[] raw = new byte[this.iSampleSize - sizeof(UInt32) * 2];
+                Marshal.Copy(pBufferRead, raw, 0, raw.Length);
+                Buffer.BlockCopy(raw, 0, pArray, 0, raw.Length);
+            }
 
             Marshal.FreeCoTaskMem(pOriginBufferRead);
 
