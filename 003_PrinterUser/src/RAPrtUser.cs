@@ -21,6 +21,10 @@ namespace PrinterUser
         private ulong gulTotalTxSize;
         private TimeCountByPerformanceCounter clTimeMeaseure;
         private System.Timers.Timer tmrHiresoTimer;
+        // Held by the elapsed handler while a step runs, so steps never overlap.
+        private readonly object gTxStepLock = new object();
+        // The data file path taken on the UI thread when writing starts.
+        private string gstPrtDataFilePath = "";
         /// <summary>
         /// This is set once a file is picked and is never cleared, so all later writes stream from
         /// the file.
@@ -343,6 +347,7 @@ namespace PrinterUser
                     // beginning.
                     gulTotalReadoutDataSize = 0;
                     gulTotalTxSize = 0;
+                    gstPrtDataFilePath = txtPrtDataFilePath.Text;
 
                     // The size shown per tick is rate × interval / 1000 in uint. For example,
                     // 432000 × 30 / 1000 = 12960.
@@ -896,8 +901,18 @@ namespace PrinterUser
         private void tmrHiResoTimer_Event(System.Object sender, System.Timers.ElapsedEventArgs e)
         {
             // Elapsed is raised on a thread-pool thread because no SynchronizingObject is set.
-            // AutoReset is left at true, so it repeats until Stop.
-            TxDataTask();
+            // AutoReset is left at true, so it repeats until Stop. A tick that arrives while a
+            // step is still running is skipped; the next step's elapsed time covers it.
+            if (false == System.Threading.Monitor.TryEnter(gTxStepLock))
+                return;
+            try
+            {
+                TxDataTask();
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(gTxStepLock);
+            }
         }
 
         private void tmrWriteTask_Tick(object sender, EventArgs e)
@@ -909,7 +924,7 @@ namespace PrinterUser
             int iRet = 0;
             // The file is opened on every step. An open failure is outside the inner try, so it
             // reaches the catch in TxDataTask.
-            using (FileStream fs = new FileStream(txtPrtDataFilePath.Text, FileMode.Open, FileAccess.Read))
+            using (FileStream fs = new FileStream(gstPrtDataFilePath, FileMode.Open, FileAccess.Read))
             {
                 try
                 {
@@ -919,8 +934,9 @@ namespace PrinterUser
                 }
                 catch (Exception err)
                 {
-                    txtFileAccessError.Text = err.ToString();
+                    string stErr = err.ToString();
                     inrefuiSize = 0;
+                    txtFileAccessError.BeginInvoke((MethodInvoker)delegate { txtFileAccessError.Text = stErr; });
                 }
             }
             // The return value is always 0. Callers must judge success from inrefuiSize.
