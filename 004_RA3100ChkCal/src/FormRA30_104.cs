@@ -614,14 +614,14 @@ namespace RA3100ChkCal
             }
             // FormattedValue holds hex text as stored by CellParsingUInt16, so "0100" reads as
             // 256.
-            UInt16 value0V = UInt16.Parse(Val.ToString(), System.Globalization.NumberStyles.HexNumber);
+            Int16 value0V = Int16.Parse(Val.ToString(), System.Globalization.NumberStyles.HexNumber);
 
             Val = dgv[(int)eDigiCol.eDigiCol_FSV, rowIndex].FormattedValue;
             if (Val == null || Val.ToString() == "")
             {
                 return;
             }
-            UInt16 valueFSV = UInt16.Parse(Val.ToString(), System.Globalization.NumberStyles.HexNumber);
+            Int16 valueFSV = Int16.Parse(Val.ToString(), System.Globalization.NumberStyles.HexNumber);
 
             double dCalc = 0.0;
 
@@ -632,7 +632,7 @@ namespace RA3100ChkCal
             }
             else
             {
-                // The UInt16 operands are promoted to int, so an FSV below 0V gives a negative
+                // The Int16 operands are promoted to int, so an FSV below 0V gives a negative
                 // gain instead of wrapping. For example, 0V = 0100 (256) and FSV = 7E00 (32256)
                 // differ by 32000, which gives 1.00000. With FSV = 7F00 (32512) the result is
                 // 32000 / 32256, or 0.99206.

@@ -471,16 +471,16 @@ namespace RA3100ChkCal
     }
 
     /// <summary>
-    /// Digital gain = 32000 / (FS − zero), with the readings parsed as unsigned hex. For example,
+    /// Digital gain = 32000 / (FS − zero), with the readings parsed as signed 16-bit hex. For example,
     /// zero 0x0010 (16) and FS 0x7D10 (32016) give 32000 / 32000 = 1.00000. Equal readings give a
     /// gain of 1.0 instead of dividing by zero. The offset stored is the raw zero reading.
     /// </summary>
     private void CalDigital(object sender, EventArgs e)
     {
       // Readings are written as 16-bit two's complement, so a negative value such as FFF0 is read
-      // here as 65520.
-      ushort num1 = ushort.Parse(this.controls.txtZeroMeas.Text, System.Globalization.NumberStyles.HexNumber);
-      ushort num2 = ushort.Parse(this.controls.txtFSMeas.Text, System.Globalization.NumberStyles.HexNumber);
+      // here as -16.
+      short num1 = short.Parse(this.controls.txtZeroMeas.Text, System.Globalization.NumberStyles.HexNumber);
+      short num2 = short.Parse(this.controls.txtFSMeas.Text, System.Globalization.NumberStyles.HexNumber);
       double num4;
       if ((double) ((int) num2 - (int) num1) == 0.0)
         num4 = 1.0;
@@ -865,9 +865,9 @@ namespace RA3100ChkCal
         for (int index4 = 0; index4 < num2; ++index4)
         {
           DataGridViewCellCollection cells = rows1[index4].Cells;
-          // The offset is stored as a raw word and shown unscaled. The gain word is converted by
-          // the FPGA helper.
-          cells[4].Value = (object) calData[index1++].ToString("F5");
+          // The offset is stored as a raw word and shown unscaled and signed. The gain word is
+          // converted by the FPGA helper.
+          cells[4].Value = (object) ((int) calData[index1++]).ToString("F5");
           cells[3].Value = (object) this.ra30_104FPGA.UInt32ToADGain(calData[index1++]).ToString("F5");
         }
         DataGridViewRowCollection rows2 = chControl.dgvCAL.Rows;
@@ -905,7 +905,7 @@ namespace RA3100ChkCal
         {
           DataGridViewCellCollection cells = rows1[index4].Cells;
           double offset = this.GetCellValue(cells[4]);
-          numArray1[index1++] = (uint) offset;
+          numArray1[index1++] = (uint) (int) offset;
           double gain = this.GetCellValue(cells[3]);
           numArray1[index1++] = this.ra30_104FPGA.ADGainToUInt32(gain);
         }
