@@ -1000,7 +1000,7 @@ namespace RA3100ChkCal
             if (clkBtn.Name.Contains("ADCalWriteToApp") || clkBtn.Name.Contains("ADCalWriteToE2P"))
             {
                 // The table is collected from the text boxes before the version is checked.
-                // Non-hex text in any box makes Convert.ToUInt32 throw a FormatException here.
+                // Non-hex text in any box turns the button red and nothing is sent.
                 index = 0;
                 for (Vct = 0; Vct < 13; Vct++)
                 {
@@ -1008,8 +1008,16 @@ namespace RA3100ChkCal
                     {
                         for (Rng = 0; Rng < 3; Rng++)
                         {
-                            CalData[index++] = Convert.ToUInt32(txtGpbCalFull[Vct, i, Rng].Text, 16);
-                            CalData[index++] = Convert.ToUInt32(txtGpbCalZero[Vct, i, Rng].Text, 16);
+                            try
+                            {
+                                CalData[index++] = Convert.ToUInt32(txtGpbCalFull[Vct, i, Rng].Text, 16);
+                                CalData[index++] = Convert.ToUInt32(txtGpbCalZero[Vct, i, Rng].Text, 16);
+                            }
+                            catch
+                            {
+                                clkBtn.BackColor = Color.Red;
+                                return;
+                            }
                         }
                     }
                 }
@@ -1183,27 +1191,43 @@ namespace RA3100ChkCal
                 RAUtilCS.RAChkCmd.tDevelopWriteChOffsetParameter OfProcess = new RAUtilCS.RAChkCmd.tDevelopWriteChOffsetParameter(0);
                 OfProcess.uiSlot = (uint)inModule;
                 OfProcess.uiCh = (uint)ch;
-                OfProcess.uiOffset = Convert.ToUInt32(txtCalZero[ch].Text, 16);
+                try
+                {
+                    OfProcess.uiOffset = Convert.ToUInt32(txtCalZero[ch].Text, 16);
+                }
+                catch
+                {
+                    clkBtn.BackColor = Color.Red;
+                    return;
+                }
                 // Only the low 24 bits are sent. For example, 0x01000000 becomes 0. The masked
                 // value is written back to the box so the screen shows what was sent.
                 OfProcess.uiOffset = OfProcess.uiOffset & 0x00FFFFFF;
                 txtCalZero[ch].Text = OfProcess.uiOffset.ToString("X8");
-                if (!module.RAChkCmd.DevelopWriteChOffset(OfProcess))
+                bool bOffsetOk = module.RAChkCmd.DevelopWriteChOffset(OfProcess);
+                if (!bOffsetOk)
                 {
                     txtChkCalStatus.Text = "Fail to write offset value to FPGA";
                     txtChkCalStatus.BackColor = Color.Red;
                 }
                 else
                 {
-                    // The gain result below overwrites this status, so a failed offset write
-                    // followed by a successful gain write ends up showing a clear status.
+                    // A successful gain write below leaves an offset failure visible.
                     txtChkCalStatus.Text = "";
                     txtChkCalStatus.BackColor = Color.White;
                 }
                 RAUtilCS.RAChkCmd.tDevelopWriteChGainParameter GnProcess = new RAUtilCS.RAChkCmd.tDevelopWriteChGainParameter(0);
                 GnProcess.uiSlot = (uint)inModule;
                 GnProcess.uiCh = (uint)ch;
-                GnProcess.uiGain = Convert.ToUInt32(txtCalFull[ch].Text, 16);
+                try
+                {
+                    GnProcess.uiGain = Convert.ToUInt32(txtCalFull[ch].Text, 16);
+                }
+                catch
+                {
+                    clkBtn.BackColor = Color.Red;
+                    return;
+                }
                 GnProcess.uiGain = GnProcess.uiGain & 0x00FFFFFF;
                 txtCalFull[ch].Text = GnProcess.uiGain.ToString("X8");
                 if (!module.RAChkCmd.DevelopWriteChGain(GnProcess))
@@ -1211,7 +1235,7 @@ namespace RA3100ChkCal
                     txtChkCalStatus.Text = "Fail to write gain value to FPGA";
                     txtChkCalStatus.BackColor = Color.Red;
                 }
-                else
+                else if (bOffsetOk)
                 {
                     txtChkCalStatus.Text = "";
                     txtChkCalStatus.BackColor = Color.White;
@@ -1225,10 +1249,19 @@ namespace RA3100ChkCal
                 OfCJCProcess.uiSlot = (uint)inModule;
                 // CJC channels are addressed as ADC channel + 2: CJC ch0 is 2 and CJC ch1 is 3.
                 OfCJCProcess.uiCh = (uint)ch + 2;
-                OfCJCProcess.uiOffset = Convert.ToUInt32(txtCJCCalZero[ch].Text, 16);
+                try
+                {
+                    OfCJCProcess.uiOffset = Convert.ToUInt32(txtCJCCalZero[ch].Text, 16);
+                }
+                catch
+                {
+                    clkBtn.BackColor = Color.Red;
+                    return;
+                }
                 OfCJCProcess.uiOffset = OfCJCProcess.uiOffset & 0x00FFFFFF;
                 txtCJCCalZero[ch].Text = OfCJCProcess.uiOffset.ToString("X8");
-                if (!module.RAChkCmd.DevelopWriteChOffset(OfCJCProcess))
+                bool bCJCOffsetOk = module.RAChkCmd.DevelopWriteChOffset(OfCJCProcess);
+                if (!bCJCOffsetOk)
                 {
                     txtChkCalStatus.Text = "Fail to write offset value to FPGA";
                     txtChkCalStatus.BackColor = Color.Red;
@@ -1241,7 +1274,15 @@ namespace RA3100ChkCal
                 RAUtilCS.RAChkCmd.tDevelopWriteChGainParameter GnCJCProcess = new RAUtilCS.RAChkCmd.tDevelopWriteChGainParameter(0);
                 GnCJCProcess.uiSlot = (uint)inModule;
                 GnCJCProcess.uiCh = (uint)ch + 2;
-                GnCJCProcess.uiGain = Convert.ToUInt32(txtCJCCalFull[ch].Text, 16);
+                try
+                {
+                    GnCJCProcess.uiGain = Convert.ToUInt32(txtCJCCalFull[ch].Text, 16);
+                }
+                catch
+                {
+                    clkBtn.BackColor = Color.Red;
+                    return;
+                }
                 GnCJCProcess.uiGain = GnCJCProcess.uiGain & 0x00FFFFFF;
                 txtCJCCalFull[ch].Text = GnCJCProcess.uiGain.ToString("X8");
                 if (!module.RAChkCmd.DevelopWriteChGain(GnCJCProcess))
@@ -1249,7 +1290,7 @@ namespace RA3100ChkCal
                     txtChkCalStatus.Text = "Fail to write gain value to FPGA";
                     txtChkCalStatus.BackColor = Color.Red;
                 }
-                else
+                else if (bCJCOffsetOk)
                 {
                     txtChkCalStatus.Text = "";
                     txtChkCalStatus.BackColor = Color.White;
