@@ -379,7 +379,7 @@ namespace RA3100ChkCal
 				        dValue = GetCellValue(cells[COL_IDX_OFFSET]);
 				        // Casting to uint drops the fraction of the offset. A negative offset
 				        // comes back as a signed value in SetCalData through the int cast.
-				        calData[idx++] = (uint)dValue;
+				        calData[idx++] = (uint)(int)dValue;
 
 				        dValue = GetCellValue(cells[COL_IDX_GAIN]);
 				        // The gain is scaled by 2^24 to match SetCalData. For example, 1.5 becomes
@@ -637,7 +637,7 @@ namespace RA3100ChkCal
 
                 // ゼロ
                 object zerValue = dgv[COL_IDX_ZERO, rowIndex].FormattedValue;
-                if (zerValue == null)
+                if (zerValue == null || zerValue.ToString().Length == 0)
                 {
                     return;
                 }
@@ -645,7 +645,7 @@ namespace RA3100ChkCal
 
                 // フルスケール
                 object fsValue = dgv[COL_IDX_FS, rowIndex].FormattedValue;
-                if (fsValue == null)
+                if (fsValue == null || fsValue.ToString().Length == 0)
                 {
                     return;
                 }
