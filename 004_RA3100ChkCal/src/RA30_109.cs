@@ -319,9 +319,9 @@ namespace RA3100ChkCal
 					DataGridViewCellCollection cells = rows[r].Cells;
 					// オフセット
 					dblVal = GetCellValue(cells[COL_IDX_OFFSET]);
-					// Offset goes through double and is cast straight to UInt32, so the cell text
+					// Offset goes through double and is cast via Int32 to UInt32, so the cell text
 					// must be a whole number to land as the intended 32-bit pattern.
-					buf[index++] = (UInt32)dblVal;
+					buf[index++] = unchecked((UInt32)(Int32)dblVal);
 					// ゲイン
 					dblVal = GetCellValue(cells[COL_IDX_GAIN]);
 					// Inverse of the scaling in SetCalData: a gain of 1.25 becomes 20971520
@@ -553,7 +553,7 @@ namespace RA3100ChkCal
 				return;
 			}
 			object cellValue = dgv[COL_IDX_DC_ZERO, row].FormattedValue;
-			if (cellValue == null)
+			if (cellValue == null || cellValue.ToString().Length == 0)
 			{
 				// no error
 				return;
@@ -562,7 +562,7 @@ namespace RA3100ChkCal
 			// negative, so a reading of FFF0 is -16.
 			Int16 dc_zero = Int16.Parse(cellValue.ToString(), NumberStyles.HexNumber);
 			cellValue = dgv[COL_IDX_DC_FS, row].FormattedValue;
-			if (cellValue == null)
+			if (cellValue == null || cellValue.ToString().Length == 0)
 			{
 				// no error
 				return;
