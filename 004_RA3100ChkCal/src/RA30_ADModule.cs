@@ -1186,10 +1186,10 @@ namespace RA3100ChkCal
                     stScrn.uiCh = (uint)idx;
                     stScrn.uiOffset = uiOffset;
 
-                    // An offset failure is reported but does not stop the gain write. The gain
-                    // outcome then overwrites the status, so the offset failure stays visible only
-                    // if the gain write also fails.
-                    if (!module.RAChkCmd.DevelopWriteChOffset(stScrn))
+                    // An offset failure is reported but does not stop the gain write. A successful
+                    // gain write leaves the offset failure visible.
+                    bool bOffsetOk = module.RAChkCmd.DevelopWriteChOffset(stScrn);
+                    if (!bOffsetOk)
                     {
                         txtStatus.Text = "Fail to write offset value to FPGA";
                         txtStatus.BackColor = System.Drawing.Color.Red;
@@ -1210,7 +1210,7 @@ namespace RA3100ChkCal
                         txtStatus.BackColor = System.Drawing.Color.Red;
                         return;
                     }
-                    else
+                    else if (bOffsetOk)
                     {
                         txtStatus.Text = "";
                         txtStatus.BackColor = System.Drawing.Color.White;
