@@ -632,9 +632,9 @@ namespace RA3100ChkCommon
             uint setVal = 0;
             double wCalValue = 10000.0;
             // calValue is scaled by 1/10000 of calGainCal. For example, 5000 with 65535 gives
-            // 32767. A negative calValue sets bit 16, but the magnitude step uses the signed
-            // product, so it is not made positive first.
-            setVal = (uint)(((calValue / wCalValue) * calGainCal)) & 0xffff;
+            // 32767. A negative calValue sets bit 16, and the magnitude step uses the absolute
+            // value of the product.
+            setVal = (uint)(Math.Abs((calValue / wCalValue) * calGainCal)) & 0xffff;
             if (calValue < 0.0)
             {
                 setVal |= 0x10000; // signが負のときbit16を立てる
@@ -651,7 +651,7 @@ namespace RA3100ChkCommon
             {
                 return false;
             }
-            return raFPGA.Write(slot, REG_ADC_R_OFFSET[ch], (uint)offset);
+            return raFPGA.Write(slot, REG_ADC_R_OFFSET[ch], (uint)(int)offset);
         }
 
         // getDigitalCal
@@ -670,7 +670,7 @@ namespace RA3100ChkCommon
             {
                 return false;
             }
-            offset = (double)regVal;
+            offset = (double)(int)regVal;
             return true;
         }
 
