@@ -164,7 +164,7 @@ namespace RA3100ChkCal
         /// <summary>
         /// Fixes the type to MemoryFrame and computes the bytes per sample and the byte offset of
         /// the target channel. It walks slots 0 to 8 and only the active channels, in the order the
-        /// data is laid out. An inactive target channel leaves DataOffset at 0.
+        /// data is laid out. An inactive or unknown target channel makes it return false.
         /// </summary>
         private bool PrepareInfo(int slotNo, int chNo)
         {
@@ -174,6 +174,7 @@ namespace RA3100ChkCal
             measInfo.DataOffset = 0;
 
             int SampleSize = 0;
+            bool found = false;
             GBMIF.enMonitorActiveChType activeChType = new GBMIF.enMonitorActiveChType();
             if (!GetActiveChType(measInfo.MonitorDataType, out activeChType)) return false;
             bool containsPP = ContainsPPData();
@@ -199,6 +200,7 @@ namespace RA3100ChkCal
                         // The offset is taken before this channel's size is added, so it points at
                         // the channel's own first byte.
                         measInfo.DataOffset = SampleSize;
+                        found = true;
                     }
                     SampleSize += GetDataSize(i);
                     if (containsPP)
@@ -208,6 +210,8 @@ namespace RA3100ChkCal
                     }
                 }
             }
+
+            if (!found) return false;
 
             // LLトリガ
             if (ContainsStatus())
