@@ -128,8 +128,9 @@ namespace RA3100ChkFileCtrl
 			}
 			else
 			{
-				// The placeholder is added without being selected.
+				// The placeholder is added and selected.
 				cmbCOMPort.Items.Add("No COM");
+				cmbCOMPort.SelectedIndex = 0;
 			}
 
 			// Baud rate
