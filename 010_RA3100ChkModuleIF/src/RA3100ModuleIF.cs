@@ -484,7 +484,8 @@ namespace RA3100ChkModuleIF
             // defaults 1, 5 and 5, tick 0 writes 0, tick 1 writes 1, tick 6 checks and tick 11 is
             // BackToStart, so one cycle takes 12 ticks. Later tests override earlier ones. When a
             // sleep time is 0, two states fall on the same tick and only the later one runs; with
-            // the first time at 0, for example, the write of 0 never happens.
+            // the first time at 0, for example, the write of 0 never happens. The check still runs
+            // when the last time is 0.
             if (guiTestStepCount == 0)
             {
                 enCurrentTestState = enTestStep.Write0To700;
@@ -538,7 +539,8 @@ namespace RA3100ChkModuleIF
                 }
             }
             // チェック処理
-            if (enCurrentTestState == enTestStep.Check)
+            if ((enCurrentTestState == enTestStep.Check)
+                || ((enCurrentTestState == enTestStep.BackToStart) && (uiSleepTimeBackTo0 == 0)))
             {
                 // リンク状態取得
                 tRead.uiOffset = guiLinkStatusRegOffset;
