@@ -228,7 +228,10 @@ namespace RA3100ChkRecord
             }
 
             parameters = new int[length];
-            module.GBMIF.ReadModuleParameter((UInt32)slot, parameters);
+            if (!module.GBMIF.ReadModuleParameter((UInt32)slot, parameters))
+            {
+                return false;
+            }
 
             for (int ch = 0; ch < chNum; ch++)
             {
@@ -823,7 +826,7 @@ namespace RA3100ChkRecord
             // Values are sent in tenths, so 123.4 becomes 1234. The cast truncates toward zero.
             parameter.iCalValue = (int)(double.Parse(chControls.txtBaseCAL.Text) * 10);
             parameter.uiCB = (uint)chControls.cboCB.SelectedIndex;
-            parameter.uiRFine = (uint)(double.Parse(chControls.txtRFine.Text) * 10);
+            parameter.uiRFine = unchecked((uint)(int)(double.Parse(chControls.txtRFine.Text) * 10));
             
             if (module.RAChkCmd.SetRA104DevelopParameters(parameter, allmodule, allch))
             {
