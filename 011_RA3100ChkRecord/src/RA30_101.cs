@@ -392,7 +392,10 @@ namespace RA3100ChkRecord
             // The buffer length comes from the device; the fixed layout below needs at least 9
             // entries: one active bitmask, then two channels each of range, coupling, LPF and AAF.
             parameters = new int[value];
-            module.GBMIF.ReadModuleParameter((uint)iniSlot, parameters);
+            if (!module.GBMIF.ReadModuleParameter((uint)iniSlot, parameters))
+            {
+                return false;
+            }
 
             addiPos = 0;
             for (i = 0; i < moduleNum; i++)

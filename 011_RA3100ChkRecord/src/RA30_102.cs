@@ -280,9 +280,10 @@ namespace RA3100ChkRecord
             }
 
             int[] inParameter = new int[iModuleParamLength];
-            // The result of this read is not checked; on failure the buffer keeps its zeros, which
-            // select the first item of each box and clear every Active box.
-            module.GBMIF.ReadModuleParameter((uint)iniSlot, inParameter);
+            if (!module.GBMIF.ReadModuleParameter((uint)iniSlot, inParameter))
+            {
+                return false;
+            }
 
             iParamVal = 0;
             for (i = 0; i < iCH_Num; i++)

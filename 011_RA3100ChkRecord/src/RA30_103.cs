@@ -266,9 +266,10 @@ namespace RA3100ChkRecord
             }
 
             int[] inParameter = new int[iModuleParamLength];
-            // The read result is not checked; on failure the zeroed buffer selects the first items
-            // and clears Active.
-            module.GBMIF.ReadModuleParameter((uint)iniSlot, inParameter);
+            if (!module.GBMIF.ReadModuleParameter((uint)iniSlot, inParameter))
+            {
+                return false;
+            }
 
             iParamVal = 0;
             for (i = 0; i < iCH_Num; i++)

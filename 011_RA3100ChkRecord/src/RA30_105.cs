@@ -288,7 +288,10 @@ namespace RA3100ChkRecord
             // channel reads below throw, and the catch turns that into false.
             data = new int[Size];
 
-            module.GBMIF.ReadModuleParameter((uint)iniSlot, data);
+            if (!module.GBMIF.ReadModuleParameter((uint)iniSlot, data))
+            {
+                return false;
+            }
             idex = 0;
             // Word 0 holds the module active flag; any nonzero value counts as active.
             if (data[idex++] != 0x00)

@@ -394,7 +394,10 @@ namespace RA3100ChkRecord
 
             // Read parameters from module
             int[] iParams = new int[iParamLen];
-            module.GBMIF.ReadModuleParameter((uint)iniSlot, iParams);
+            if (!module.GBMIF.ReadModuleParameter((uint)iniSlot, iParams))
+            {
+                return false;
+            }
 
             // Fill input parameter components
             iArrayCounter = 0;

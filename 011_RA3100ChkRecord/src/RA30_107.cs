@@ -123,7 +123,10 @@ namespace RA3100ChkRecord
 
             prms = new int[prmLength];
 
-            module.GBMIF.ReadModuleParameter((uint)slot, prms);
+            if (!module.GBMIF.ReadModuleParameter((uint)slot, prms))
+            {
+                return false;
+            }
             for (ch = 0; ch < chCount; ch++)
             {
                 RA30_107ChControls chControls = controls.ChControls[ch];

@@ -242,7 +242,10 @@ namespace RA3100ChkRecord
                 return false;
             }
             dat = new int[datLen];
-            module.GBMIF.ReadModuleParameter(slotNo, dat);
+            if (!module.GBMIF.ReadModuleParameter(slotNo, dat))
+            {
+                return false;
+            }
 
             // ch1とch2で同じ処理を行うので、ループ処理を行う
             for (index = 0; index < chNum; index++)

@@ -175,7 +175,10 @@ namespace RA3100ChkRecord
 
             //get GBM
             prm = new int[numOf];
-            module.GBMIF.ReadModuleParameter((uint)slot, prm);
+            if (!module.GBMIF.ReadModuleParameter((uint)slot, prm))
+            {
+                return false;
+            }
 
             for (ch = 0; ch < numOfCh; ch++)
             {

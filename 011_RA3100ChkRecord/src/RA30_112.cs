@@ -388,7 +388,10 @@ namespace RA3100ChkRecord
             int[] iParam = new int[prmLen];
             // The buffer is sized from the length reported by the device, so the indexing below
             // only holds when that length covers every word read.
-            this.module.GBMIF.ReadModuleParameter((uint)iniSlot, iParam);
+            if (!this.module.GBMIF.ReadModuleParameter((uint)iniSlot, iParam))
+            {
+                return false;
+            }
 
             pnt = 0;
             // The first parameter word is skipped; the combo values start at index 1. With prmLen

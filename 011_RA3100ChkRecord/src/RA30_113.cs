@@ -320,7 +320,10 @@ namespace RA3100ChkRecord
             int[] iniParaData = new int[iParaLength];
 
             // 【パラメータの取得】
-            module.GBMIF.ReadModuleParameter((uint)iniSlot, iniParaData);
+            if (module.GBMIF.ReadModuleParameter((uint)iniSlot, iniParaData) == false)
+            {
+                return (false);
+            }
 
             // [Activeの取得]
             int iDataPos = 0;   // iniparadata の index

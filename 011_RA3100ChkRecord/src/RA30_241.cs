@@ -72,7 +72,10 @@ namespace RA3100ChkRecord
 
             // 【パラメータの取得】
             int[] iniParaData = new int[iParaLength];
-            module.GBMIF.ReadModuleParameter((uint)iniSlot, iniParaData);
+            if (module.GBMIF.ReadModuleParameter((uint)iniSlot, iniParaData) == false)
+            {
+                return (false);
+            }
 
             // [Activeの取得]
             int iDataPos = 0;   // iniparadata の index
