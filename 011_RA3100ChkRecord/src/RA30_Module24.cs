@@ -492,13 +492,26 @@ namespace RA3100ChkRecord
 
             p240.uiDataType = (uint)cb_WaveType.SelectedIndex;
             // The Amp text fills the DC amplitude, the SAW step value and the sin refresh step.
-            // Text that is not a number, or a negative value in a UInt32 field, makes Parse throw.
-            p240.uiDCAmp = UInt32.Parse(txt_Amp.Text);
-            p240.uiSAWRefreshStep = UInt32.Parse(txt_Step.Text);
-            p240.uiSAWStepValue = UInt32.Parse(txt_Amp.Text);
-            p240.iSAWMax = Int32.Parse(txt_Max.Text);
-            p240.iSAWMin = Int32.Parse(txt_Min.Text);
-            p240.uiSinRefreshStep = UInt32.Parse(txt_Amp.Text);
+            // Text that is not a number, or a negative value in a UInt32 field, turns Apply red.
+            try
+            {
+                p240.uiDCAmp = UInt32.Parse(txt_Amp.Text);
+                p240.uiSAWRefreshStep = UInt32.Parse(txt_Step.Text);
+                p240.uiSAWStepValue = UInt32.Parse(txt_Amp.Text);
+                p240.iSAWMax = Int32.Parse(txt_Max.Text);
+                p240.iSAWMin = Int32.Parse(txt_Min.Text);
+                p240.uiSinRefreshStep = UInt32.Parse(txt_Amp.Text);
+            }
+            catch (FormatException)
+            {
+                btnApply.BackColor = System.Drawing.Color.Red;
+                return;
+            }
+            catch (OverflowException)
+            {
+                btnApply.BackColor = System.Drawing.Color.Red;
+                return;
+            }
 
             // The two flags are passed through as-is: the first comes from the module-wide check
             // box and the second from the per-channel All check box.
