@@ -224,8 +224,11 @@ namespace RA3100ChkRecord
             this.txtCntRACentIPAdder.Text = raConnectionCfg.IPAddress;
 
             // If the saved port index is past the end of the current list, such as when fewer
-            // ports exist now, this throws. A value of -1 clears the selection.
-            this.cmbCOMPort.SelectedIndex = raConnectionCfg.COMPort;
+            // ports exist now, the default selection is kept. A value of -1 clears the selection.
+            if (raConnectionCfg.COMPort < this.cmbCOMPort.Items.Count)
+            {
+                this.cmbCOMPort.SelectedIndex = raConnectionCfg.COMPort;
+            }
             this.cmbCOMBaudRate.SelectedIndex = raConnectionCfg.Baudrate;
             this.cmbCOMParity.SelectedIndex = raConnectionCfg.Parity;
             this.cmbCOMData.SelectedIndex = raConnectionCfg.DataBit;
