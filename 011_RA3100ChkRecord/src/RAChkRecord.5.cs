@@ -340,7 +340,15 @@ namespace RA3100ChkRecord
 			RAChkCmd.tCmdParameters	tCmd	= new RAChkCmd.tCmdParameters(0);
 
 			tCmd.enDelimiter	= (RAChkCmd.enCmdDelimiter)cmbCmdDelimiter.SelectedIndex;
-			tCmd.uiTimeOutSec	= uint.Parse(txtCmdTimeOut.Text);
+			try
+			{
+				tCmd.uiTimeOutSec	= uint.Parse(txtCmdTimeOut.Text);
+			}
+			catch
+			{
+				btnSetCmdDelimiterCmd.BackColor	= Color.Red;
+				return;
+			}
 
 			if(gclCmd.SetCmdParameters(tCmd) == true)
 			{
