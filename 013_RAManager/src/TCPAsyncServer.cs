@@ -119,14 +119,15 @@ namespace RAManager
                     // Check for end-of-file tag. If it is not there, read   
                     // more data.  
                     stCmd = state.sb.ToString();
-                    if (stCmd.IndexOf("\r\n") > -1)
+                    while (stCmd.IndexOf("\r\n") > -1)
                     {
                         //Command operation
                         Command(stCmd, ref stAck);
 
                         // Send the ack back to the client.  
                         Send(handler, stAck);
-                        state.sb.Clear();
+                        state.sb.Remove(0, stCmd.IndexOf("\r\n") + 2);
+                        stCmd = state.sb.ToString();
                     }
 
                     try
@@ -153,7 +154,13 @@ namespace RAManager
             {
                 Console.WriteLine("Detect client shutdown the socket.");
                 // Notify client the closing
-                handler.Shutdown(SocketShutdown.Both);
+                try
+                {
+                    handler.Shutdown(SocketShutdown.Both);
+                }
+                catch
+                {
+                }
                 handler.Close();
             }
         }
