@@ -1996,6 +1996,9 @@ namespace RAUtilCS
             // COMポートオープン
             try
             {
+                // enCOMStopBits lists its members in the same order as System.IO.Ports.StopBits.
+                // A port has no "None" setting, so None (the saved default) opens with one bit.
+                SerialPort.StopBits = (intCOMParameters.enStopBit == enCOMStopBits.None) ? StopBits.One : (StopBits)intCOMParameters.enStopBit;
                 SerialPort.Open();
             }
             catch
@@ -2160,8 +2163,9 @@ namespace RAUtilCS
                         SerialPort.DiscardOutBuffer();
                         string stWrite;
                         string stRead;
-                        stWrite = System.Text.Encoding.ASCII.GetString(inbTx);
-                        SerialPort.WriteLine(stWrite);
+                        stWrite = SerialPort.NewLine;
+                        SerialPort.Write(inbTx, 0, inbTx.Length);
+                        SerialPort.Write(stWrite);
                         // ReadLine blocks up to ReadTimeout (iSocketWaitTime) and throws on
                         // timeout. That lands in the catch below as -1.
                         stRead = SerialPort.ReadLine();
