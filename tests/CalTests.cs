@@ -250,6 +250,25 @@ namespace RATests
                     new[] { text("txtCalZeroMeas"), text("txtCalFullMeas"), text("txtCalMeasDiff"), text("txtCalGainCal") });
                 foreach (var b in new[] { "btnApply", "btnInitCalGainCal", "btnOutFull", "btnMeasCalFull" })
                     Assert.NotEqual(Color.Red, UI.Get<Button>(t, b).BackColor);
+
+                // A 0 V reading below zero (FFF0) is -16 in the cal, the list and the FPGA, not 65520
+                UI.Get<ComboBox>(t, "cboCalType").SelectedIndex = 2;
+                UI.Set(t, "txtZeroMeas", "FFF0");
+                UI.Set(t, "txtFSMeas", "7CF0");
+                Click(t, "btnCalDigital");
+                Assert.Equal(new[] { "1.00000", "-16.00000" }, new[] { text("txtDigitalGain"), text("txtDigitalOffset") });
+                var row = UI.Get<DataGridView>(t, "dgvDigitalCh1").Rows[3].Cells;
+                row[1].Value = "FFF0";
+                Assert.Equal(new object[] { (32000.0 / (0x7C10 + 16)).ToString("F5"), "-16.00000" }, new[] { row[3].Value, row[4].Value });
+                Click(t, "btnSetDigitalCal");
+                UI.Set(t, "txtDigitalOffset", "0");
+                Click(t, "btnGetDigitalCal");
+                Assert.Equal(new[] { "1.00000", "-16.00000" }, new[] { text("txtDigitalGain"), text("txtDigitalOffset") });
+                UI.Set(t, "txtE2PVer", "24051305");
+                Click(t, "btnWriteE2P");
+                row[4].Value = "0";
+                Click(t, "btnReadE2P");
+                Assert.Equal("-16.00000", row[4].Value);
             });
         }
 

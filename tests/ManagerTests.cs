@@ -3,6 +3,8 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.IO.Compression;
+using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
 using RA3100ChkManager;
 using Xunit;
@@ -90,6 +92,27 @@ namespace RATests
                 Assert.False(File.Exists(Path.Combine(temp, "old.txt")));
                 Assert.Equal("update", File.ReadAllText(Path.Combine(temp, "Readme.txt")));
             });
+        }
+
+        [Fact]
+        public void RAManagerAnswersEachCommandLineOfOneReceive()
+        {
+            Process host = StartHost(out int port, out string work);
+            try
+            {
+                using (var c = new TcpClient("127.0.0.1", port))
+                {
+                    var s = c.GetStream();
+                    s.ReadTimeout = 5000;
+                    byte[] b = Encoding.ASCII.GetBytes("M09 0\r\nM09 1\r\n");
+                    s.Write(b, 0, b.Length);
+                    string reply = "";
+                    var buf = new byte[64];
+                    while (reply.Length < 18) reply += Encoding.ASCII.GetString(buf, 0, s.Read(buf, 0, buf.Length));
+                    Assert.Equal("NAK HAD\r\nNAK HAD\r\n", reply);
+                }
+            }
+            finally { StandIns.Stop(ref host); }
         }
 
         [Fact]

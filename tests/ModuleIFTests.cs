@@ -81,11 +81,15 @@ namespace RATests
             });
         }
 
-        [Fact]
-        public void LinkChangeOnATickedSlotStopsTheTestWithAnError()
+        /// <summary>With a back-to-start time of 0 the check falls on the back-to-start tick.</summary>
+        [Theory]
+        [InlineData("1")]
+        [InlineData("0")]
+        public void LinkChangeOnATickedSlotStopsTheTestWithAnError(string backToStart)
         {
             Connected((f, log) =>
             {
+                UI.Set(f, "txtSleepTimeBackToStart", backToStart);
                 BaselineInReset(f);
                 Assert.True(UI.WaitFor(() => Box(f, "txtTestStatus").Text == "Error", 5000), Box(f, "txtTestStatus").Text);
                 UI.AssertStatus(Box(f, "txtLinkStatus"), "00000105", Color.Red);

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -95,6 +96,25 @@ namespace RATests
             }
             Press(f, read);
             for (int i = 0; i < n; i++) Assert.True(values[i, 1] == Shown(Find(f, values[i, 0])), values[i, 0] + ": " + Shown(Find(f, values[i, 0])));
+        }
+
+        [Fact]
+        public void StartsWithTheSavedSettingsWhenTheSavedPortIsNoLongerListed()
+        {
+            // RAConnectionCfg keeps them beside the running program, here the test host.
+            string file = Application.ExecutablePath.Replace(".exe", ".config");
+            byte[] before = File.Exists(file) ? File.ReadAllBytes(file) : null;
+            try
+            {
+                File.WriteAllText(file, "<?xml version=\"1.0\" encoding=\"UTF-8\"?><config><ipaddress>127.0.0.1</ipaddress>"
+                    + "<comname>50</comname><baudrate>3</baudrate></config>");
+                UI.Run(() => new RAChkRecord(), f => Assert.Equal(3, UI.Get<ComboBox>(f, "cmbCOMBaudRate").SelectedIndex));
+            }
+            finally
+            {
+                if (before != null) File.WriteAllBytes(file, before);
+                else File.Delete(file);
+            }
         }
 
         [Fact]
