@@ -1,5 +1,5 @@
 // Stand-in for the recorder device: the modules' calibration tables (client 016 RAChkCmd.cs
-// D02 :5290, D03 :5360; senders 004 RA30_ADModule.cs, RA30_104.cs, RA30_106.cs, RA30_107.2.cs,
+// D02 :5290, D03 :5360; senders 004 RA30_ADModule.cs, RA30_104.cs, RA30_106.cs, RA30_107.cs,
 // RA30_109.cs). A table is kept per (slot, EEPROM or RAM, module ID) with its revision; EEPROM
 // tables persist under --state as cal-s<slot>-m<MID>.e2p (revision, then the bytes) and the RAM
 // tables start as copies of them. D04 reads a channel's raw code, D08/D09 set the channel gain

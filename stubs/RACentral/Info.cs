@@ -1,5 +1,5 @@
 // Stand-in for the recorder device: the information it answers (client 016 RAChkCmd.cs:3975,
-// 4080-4269; sender 011 RAChkRecord.5.cs). I01 gives the asking connection its user ID (1, 2, ...
+// 4080-4269; sender 011 RAChkRecord.OSInfoAndSystem.cs). I01 gives the asking connection its user ID (1, 2, ...
 // in the order connections first ask), listed in St[EthUserMasterPersonalValue] (the count) and
 // St[EthUser<n>IPAddress/UserID] while the connection is open; I03 the main board information
 // (--main-info, St[MainFPGAVer]); I04 the 9 slot information words (--slots); I05 the device state

@@ -1,5 +1,5 @@
 // Stand-in for the recorder device: its maintenance commands (client 016 RAChkCmd.cs:4437,
-// 4528-4587, 4782, 5009, 5224, 6200, 6230; sender 011 RAChkRecord.4.cs, RAChkRecord.5.cs,
+// 4528-4587, 4782, 5009, 5224, 6200, 6230; sender 011 RAChkRecord.RecordAndCommands.cs, RAChkRecord.OSInfoAndSystem.cs,
 // RAChkRecordControl.cs). The settings are the record, module, trigger and system parameters and
 // the OS setup OS[4..16] (not the calibration, not the serial number):
 // - E10 writes them to <--state>/Snapshot/Settings.bin; S29 dir restores them from dir/Settings.bin

@@ -1,5 +1,5 @@
 // Stand-in for the recorder device: its memory recorder and the dump of what it recorded (client
-// 016 RAChkCmd.cs:4390, 4410, 4938; sender 011 RAChkRecord.4.cs btnCmdReadMemData_Click,
+// 016 RAChkCmd.cs:4390, 4410, 4938; sender 011 RAChkRecord.RecordAndCommands.cs btnCmdReadMemData_Click,
 // btnCmdStopMemDump_Click, btnCmdStopWindowRecDump_Click). While a record runs (E07) with memory
 // recording active ([21] != 0), it fills [25] blocks back to back at the memory sampling rate
 // ([22]), each of the size chosen by [27], the trigger at [28]/100 % of the block; endless mode

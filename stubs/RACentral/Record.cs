@@ -1,5 +1,5 @@
 // Stand-in for the recorder device: its record parameters and record start/stop (client 016
-// RAChkCmd.cs:2366-2530, 2880, 4466, 4754; sender 011 RAChkRecord.4.cs, RAChkRecordControl.cs).
+// RAChkCmd.cs:2366-2530, 2880, 4466, 4754; sender 011 RAChkRecord.RecordAndCommands.cs, RAChkRecordControl.cs).
 // S01-S04 store the common, memory, SSD and printer record parameters in UIFParameter, where
 // 011's Read shows them back; S48 stores the control mode there and in the status buffer; S28
 // sets all four groups to RAChkCmd's struct defaults. E07 1 goes PreRec -> Recording, E07 0

@@ -1,5 +1,5 @@
 // Stand-in for the recorder device: its system setup (client 016 RAChkCmd.cs:4715, 4849, 4499,
-// 2912, 2946, 4342, 4676, 4620; sender 011 RAChkRecord.5.cs, RAChkRecordControl.cs), shown in the
+// 2912, 2946, 4342, 4676, 4620; sender 011 RAChkRecord.OSInfoAndSystem.cs, RAChkRecordControl.cs), shown in the
 // SystemInfo buffer that 011's "Read System GBM" reads. E06 command COM port (open, baud, data,
 // parity, stop, flow) -> Sys[0..5], baud..flow also in the record parameters [31..35]; O07
 // delimiter, timeout -> Sys[6..7] and [40], replies after its ACK end with the new delimiter; E08
