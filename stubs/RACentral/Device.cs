@@ -288,10 +288,11 @@ namespace RACentral
         }
 
         /// <summary>
-        /// Every 100 ms: a settings buffer whose newest sample differs from what the device
-        /// last wrote was written by a user program, and its content is taken as new settings.
+        /// A settings buffer whose newest sample differs from what the device last wrote was
+        /// written by a user program, and its content is taken as new settings. Runs every 100 ms
+        /// and before each command, so a command never publishes over a write not yet taken.
         /// </summary>
-        private void Watch()
+        private void TakeUserWrites()
         {
             var taken = new[] {
                 Tuple.Create(GBMIF.enGBMBuffer.UIFParameter, (Array)Prm),
@@ -299,21 +300,26 @@ namespace RACentral
                 Tuple.Create(GBMIF.enGBMBuffer.TriggerParameter, (Array)Trig),
                 Tuple.Create(GBMIF.enGBMBuffer.RAUIFsParam, (Array)Uifs),
                 Tuple.Create(GBMIF.enGBMBuffer.RAUIFsCharParam, (Array)UifsChar) };
+            foreach (var t in taken)
+            {
+                Gbm b = Buf[t.Item1];
+                byte[] now = b.Read();
+                if (now != null && b.Last != null && !now.SequenceEqual(b.Last))
+                {
+                    Buffer.BlockCopy(now, 0, t.Item2, 0, Math.Min(now.Length, Buffer.ByteLength(t.Item2)));
+                    b.Last = now;
+                }
+            }
+        }
+
+        private void Watch()
+        {
             while (true)
             {
                 Thread.Sleep(100);
                 lock (L)
                 {
-                    foreach (var t in taken)
-                    {
-                        Gbm b = Buf[t.Item1];
-                        byte[] now = b.Read();
-                        if (now != null && b.Last != null && !now.SequenceEqual(b.Last))
-                        {
-                            Buffer.BlockCopy(now, 0, t.Item2, 0, Math.Min(now.Length, Buffer.ByteLength(t.Item2)));
-                            b.Last = now;
-                        }
-                    }
+                    TakeUserWrites();
                     Every100ms?.Invoke();
                 }
             }

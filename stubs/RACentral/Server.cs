@@ -166,6 +166,7 @@ namespace RACentral
             object reply;
             lock (L)
             {
+                TakeUserWrites();
                 byte[] delimiter = Delimiter == RAChkCmd.enCmdDelimiter.LF ? new byte[] { 10 }
                     : Delimiter == RAChkCmd.enCmdDelimiter.CR ? new byte[] { 13 } : new byte[] { 13, 10 };
                 MethodInfo m;
