@@ -50,7 +50,7 @@ namespace RA3100ChkCal
       this.slotNo = inSlot;
       this.form = new FormRA30_104();
       this.form.Visible = false;
-      inTabPage.Controls.Add((Control) this.form.Tab);
+      inTabPage.Controls.Add(this.form.Tab);
       this.GetControls(inTabPage.Controls);
       this.SetEventHandler();
       // The default EEPROM version is six date digits followed by "00", parsed as hex. The X8 text
@@ -60,7 +60,7 @@ namespace RA3100ChkCal
       TextBox txtE2PVer = this.controls.txtE2PVer;
       txtE2PVer.Text = now.ToString("yyMMdd") + "00";
       uint result = uint.Parse(txtE2PVer.Text, System.Globalization.NumberStyles.HexNumber, null);
-      this.controls.ValueList[txtE2PVer.Name] = (double) result;
+      this.controls.ValueList[txtE2PVer.Name] = result;
       return true;
     }
 
@@ -191,17 +191,17 @@ namespace RA3100ChkCal
     private void ExecuteCmd(Button button, EventArgs e)
     {
       RAChkCmd.tRA104DevelopParameter input = new RAChkCmd.tRA104DevelopParameter(0);
-      int selectedIndex1 = this.controls.cboCh.SelectedIndex;
-      RA30_104ChControls chControl = this.controls.ChControls[selectedIndex1];
-      int selectedIndex2 = this.controls.cboBV.SelectedIndex;
-      int selectedIndex3 = this.controls.cboRange.SelectedIndex;
+      int ch = this.controls.cboCh.SelectedIndex;
+      RA30_104ChControls chControl = this.controls.ChControls[ch];
+      int bvIndex = this.controls.cboBV.SelectedIndex;
+      int rangeIndex = this.controls.cboRange.SelectedIndex;
       button.BackColor = Color.Transparent;
       input.uiSlot = (uint) this.slotNo;
-      input.uiCh = (uint) selectedIndex1;
+      input.uiCh = (uint) ch;
       input.uiActive = Convert.ToUInt32(true);
       // Combined range code = BV index × 6 + range index. There are 2 BV choices × 6 ranges = 12
       // codes, matching the 12 dgvDigital rows. For example, BV 1 with range 2 gives 8.
-      input.uiRange = (uint) (selectedIndex2 * 6 + selectedIndex3);
+      input.uiRange = (uint) (bvIndex * 6 + rangeIndex);
       input.uiFilter = (uint) this.controls.cboFilter.SelectedIndex;
       input.uiSigSel = (uint) this.controls.cboSigSel.SelectedIndex;
       input.uiCB = (uint) this.controls.cboCBSel.SelectedIndex;
@@ -217,15 +217,15 @@ namespace RA3100ChkCal
     private void ApplyDirect(Button button, EventArgs e)
     {
       RAChkCmd.tRA104DevelopParameter input = new RAChkCmd.tRA104DevelopParameter(0);
-      int selectedIndex1 = this.controls.cboCh.SelectedIndex;
-      RA30_104ChControls chControl = this.controls.ChControls[selectedIndex1];
-      int selectedIndex2 = this.controls.cboBV.SelectedIndex;
-      int selectedIndex3 = this.controls.cboRange.SelectedIndex;
+      int ch = this.controls.cboCh.SelectedIndex;
+      RA30_104ChControls chControl = this.controls.ChControls[ch];
+      int bvIndex = this.controls.cboBV.SelectedIndex;
+      int rangeIndex = this.controls.cboRange.SelectedIndex;
       button.BackColor = Color.Transparent;
       input.uiSlot = (uint) this.slotNo;
-      input.uiCh = (uint) selectedIndex1;
+      input.uiCh = (uint) ch;
       input.uiActive = Convert.ToUInt32(true);
-      input.uiRange = (uint) (selectedIndex2 * 6 + selectedIndex3);
+      input.uiRange = (uint) (bvIndex * 6 + rangeIndex);
       input.uiFilter = (uint) this.controls.cboFilter.SelectedIndex;
       input.uiSigSel = (uint) this.controls.cboSigSel.SelectedIndex;
       input.uiCB = (uint) this.controls.cboCBSel.SelectedIndex;
@@ -243,7 +243,7 @@ namespace RA3100ChkCal
       }
       // Runs only after the parameters were accepted. It resets the BV gain to the nominal 0.88858
       // so that the next BV measurement is not scaled by an earlier calibration.
-      if (this.ra30_104FPGA.SetBVGain(this.slotNo + 1, selectedIndex1, DefaultBVGainCal))
+      if (this.ra30_104FPGA.SetBVGain(this.slotNo + 1, ch, DefaultBVGainCal))
         button.BackColor = Color.Transparent;
       else
         button.BackColor = Color.Red;
@@ -257,30 +257,30 @@ namespace RA3100ChkCal
     /// </summary>
     private int SetGBMParams(int ch)
     {
-      int[] buffer = (int[]) null;
-      int Value = 0;
-      if (!this.module.GBMIF.GetModuleParameterLength(ref Value))
+      int[] buffer = null;
+      int paramLength = 0;
+      if (!this.module.GBMIF.GetModuleParameterLength(ref paramLength))
         return -1;
-      buffer = new int[Value];
+      buffer = new int[paramLength];
       if (!this.module.GBMIF.ReadModuleParameter((uint) this.slotNo, buffer))
         return -1;
-      int index1 = 0;
+      int activePos = 0;
       // ORs in this channel's bit so the other channel's active state is kept.
-      buffer[index1] = buffer[index1] | 1 << ch;
-      int index2 = index1 + (1 + ch);
-      int selectedIndex1 = this.controls.cboBV.SelectedIndex;
-      int selectedIndex2 = this.controls.cboRange.SelectedIndex;
-      buffer[index2] = selectedIndex1 * 6 + selectedIndex2;
-      int index3 = index2 + 2;
-      buffer[index3] = this.controls.cboFilter.SelectedIndex;
-      int index4 = index3 + 2;
-      buffer[index4] = this.controls.cboSigSel.SelectedIndex;
-      int index5 = index4 + 2;
-      buffer[index5] = 0;
-      int index6 = index5 + 2;
-      buffer[index6] = 0;
-      int index7 = index6 + 2;
-      buffer[index7] = this.controls.cboCBSel.SelectedIndex;
+      buffer[activePos] = buffer[activePos] | 1 << ch;
+      int rangePos = activePos + (1 + ch);
+      int bvIndex = this.controls.cboBV.SelectedIndex;
+      int rangeIndex = this.controls.cboRange.SelectedIndex;
+      buffer[rangePos] = bvIndex * 6 + rangeIndex;
+      int filterPos = rangePos + 2;
+      buffer[filterPos] = this.controls.cboFilter.SelectedIndex;
+      int sigSelPos = filterPos + 2;
+      buffer[sigSelPos] = this.controls.cboSigSel.SelectedIndex;
+      int rlOnPos = sigSelPos + 2;
+      buffer[rlOnPos] = 0;
+      int calValuePos = rlOnPos + 2;
+      buffer[calValuePos] = 0;
+      int cbPos = calValuePos + 2;
+      buffer[cbPos] = this.controls.cboCBSel.SelectedIndex;
       return !this.module.GBMIF.WriteModuleParameter((uint) this.slotNo, buffer) ? -1 : 0;
     }
 
@@ -293,17 +293,17 @@ namespace RA3100ChkCal
       int system_id = this.slotNo + 1;
       if (!this.ra30_104FPGA.SetRLOn(system_id, ch, 0))
         return -1;
-      int index = this.controls.cboFilter.SelectedIndex;
-      if (!this.ra30_104FPGA.SetLPF(system_id, ch, index))
+      int filter = this.controls.cboFilter.SelectedIndex;
+      if (!this.ra30_104FPGA.SetLPF(system_id, ch, filter))
         return -1;
-      int selectedIndex1 = this.controls.cboSigSel.SelectedIndex;
-      if (!this.ra30_104FPGA.SetBVSel(system_id, ch, index, selectedIndex1))
+      int sigSel = this.controls.cboSigSel.SelectedIndex;
+      if (!this.ra30_104FPGA.SetBVSel(system_id, ch, filter, sigSel))
         return -1;
-      int selectedIndex2 = this.controls.cboBV.SelectedIndex;
-      int selectedIndex3 = this.controls.cboRange.SelectedIndex;
-      if (!this.ra30_104FPGA.SetParam2(system_id, ch, selectedIndex2, selectedIndex3))
+      int bvIndex = this.controls.cboBV.SelectedIndex;
+      int rangeIndex = this.controls.cboRange.SelectedIndex;
+      if (!this.ra30_104FPGA.SetParam2(system_id, ch, bvIndex, rangeIndex))
         return -1;
-      return !this.ra30_104FPGA.SetBVGain(system_id, ch, 0.88858) ? -1 : 0;
+      return !this.ra30_104FPGA.SetBVGain(system_id, ch, DefaultBVGainCal) ? -1 : 0;
     }
 
     /// <summary>
@@ -313,29 +313,29 @@ namespace RA3100ChkCal
     /// </summary>
     private void CalBV(object sender, EventArgs e)
     {
-      double[] numArray = new double[2] { 0.5, 2.0 };
-      double num1 = double.Parse(this.controls.txtBVMeas.Text);
+      double[] targetVoltages = new double[2] { 0.5, 2.0 };
+      double bvReading = double.Parse(this.controls.txtBVMeas.Text);
       // A zero reading would divide by zero, so nothing changes.
-      if (num1 == 0.0)
+      if (bvReading == 0.0)
       {
         MessageBox.Show("「BV_GAIN_CAL = (設定値 / 計測値) x 0.88858」で「計測値＝0.0」です。\n\rゼロ除算が発生するので計算出来ません。", "Error");
       }
       else
       {
         int selectedIndex = this.controls.cboBV.SelectedIndex;
-        double num2 = numArray[selectedIndex] / num1 * 0.88858;
+        double bvGainCal = targetVoltages[selectedIndex] / bvReading * DefaultBVGainCal;
         TextBox txtBvGainCal = this.controls.txtBVGainCal;
         // A result outside 0 to 1 is refused, and the last accepted value from ValueList is shown
         // instead.
-        if (num2 < 0.0 || num2 > 1.0)
+        if (bvGainCal < 0.0 || bvGainCal > 1.0)
         {
-          MessageBox.Show("BV_GAIN_CAL=" + num2.ToString("F5") + " : 範囲外の値です [0.00000 - 1.00000]", "Error");
-          num2 = this.controls.ValueList[txtBvGainCal.Name];
+          MessageBox.Show("BV_GAIN_CAL=" + bvGainCal.ToString("F5") + " : 範囲外の値です [0.00000 - 1.00000]", "Error");
+          bvGainCal = this.controls.ValueList[txtBvGainCal.Name];
         }
-        txtBvGainCal.Text = num2.ToString("F5");
-        this.controls.ValueList[txtBvGainCal.Name] = num2;
+        txtBvGainCal.Text = bvGainCal.ToString("F5");
+        this.controls.ValueList[txtBvGainCal.Name] = bvGainCal;
         // CAL grid row 1 holds the BV gain for BV index 0 and row 2 the one for BV index 1.
-        this.SetDgvCal(selectedIndex == 0 ? 1 : 2, num2);
+        this.SetDgvCal(selectedIndex == 0 ? 1 : 2, bvGainCal);
       }
     }
 
@@ -356,10 +356,10 @@ namespace RA3100ChkCal
 
     private void SetBVGainCal(object sender, EventArgs e)
     {
-      int cal = this.controls.cboCh.SelectedIndex;
+      int ch = this.controls.cboCh.SelectedIndex;
       int system_id = this.slotNo + 1;
       double bv_gain_cal = double.Parse(this.controls.txtBVGainCal.Text);
-      if (this.ra30_104FPGA.SetBVGain(system_id, cal, bv_gain_cal))
+      if (this.ra30_104FPGA.SetBVGain(system_id, ch, bv_gain_cal))
         this.controls.btnSetBVCal.BackColor = Color.Transparent;
       else
         this.controls.btnSetBVCal.BackColor = Color.Red;
@@ -389,23 +389,23 @@ namespace RA3100ChkCal
     /// </summary>
     private void CalAnalog(object sender, EventArgs e)
     {
-      double num1 = double.Parse(this.controls.txtAnalogMeas.Text);
-      if (num1 == 0.0)
+      double analogReading = double.Parse(this.controls.txtAnalogMeas.Text);
+      if (analogReading == 0.0)
       {
         MessageBox.Show("「SIG_GAIN_CAL = (20000μ歪 x 0.8) / 計測値」で「計測値＝0.0」です。\n\rゼロ除算が発生するので計算出来ません。", "Error");
       }
       else
       {
-        double num2 = 16000.0 / num1;
+        double sigGainCal = 16000.0 / analogReading;
         TextBox txtSigGainCal = this.controls.txtSigGainCal;
-        if (num2 < 0.0 || num2 > 1.0)
+        if (sigGainCal < 0.0 || sigGainCal > 1.0)
         {
-          MessageBox.Show("SIG_GAIN_CAL=" + num2.ToString("F5") + " : 範囲外の値です [0.00000 - 1.00000]", "Error");
-          num2 = this.controls.ValueList[txtSigGainCal.Name];
+          MessageBox.Show("SIG_GAIN_CAL=" + sigGainCal.ToString("F5") + " : 範囲外の値です [0.00000 - 1.00000]", "Error");
+          sigGainCal = this.controls.ValueList[txtSigGainCal.Name];
         }
-        txtSigGainCal.Text = num2.ToString("F5");
-        this.controls.ValueList[txtSigGainCal.Name] = num2;
-        this.SetDgvCal(0, num2);
+        txtSigGainCal.Text = sigGainCal.ToString("F5");
+        this.controls.ValueList[txtSigGainCal.Name] = sigGainCal;
+        this.SetDgvCal(0, sigGainCal);
       }
     }
 
@@ -428,10 +428,10 @@ namespace RA3100ChkCal
     private void SetSigGainCal(object sender, EventArgs e)
     {
       Button button = (Button) sender;
-      int cal = this.slotNo + 1;
+      int system_id = this.slotNo + 1;
       int selectedIndex = this.controls.cboCh.SelectedIndex;
       double sig_gain_cal = double.Parse(this.controls.txtSigGainCal.Text);
-      if (this.ra30_104FPGA.SetSigGain(cal, selectedIndex, sig_gain_cal))
+      if (this.ra30_104FPGA.SetSigGain(system_id, selectedIndex, sig_gain_cal))
         button.BackColor = Color.Transparent;
       else
         button.BackColor = Color.Red;
@@ -445,13 +445,13 @@ namespace RA3100ChkCal
     private void MeasZero(object sender, EventArgs e)
     {
       int system_id = this.slotNo + 1;
-      int cal = this.controls.cboCh.SelectedIndex;
+      int ch = this.controls.cboCh.SelectedIndex;
       double offset;
       double gain;
-      this.ra30_104FPGA.GetDigitalCal(system_id, cal, out gain, out offset);
-      this.ra30_104FPGA.SetDigitalCal(system_id, cal, 1.0, 0.0);
+      this.ra30_104FPGA.GetDigitalCal(system_id, ch, out gain, out offset);
+      this.ra30_104FPGA.SetDigitalCal(system_id, ch, 1.0, 0.0);
       this.ExecuteMeas((Button) sender, this.controls.txtZeroMeas, new RA30_104.SetMeasVal(this.SetZeroMeasVal));
-      this.ra30_104FPGA.SetDigitalCal(system_id, cal, gain, offset);
+      this.ra30_104FPGA.SetDigitalCal(system_id, ch, gain, offset);
     }
 
     /// <summary>
@@ -461,13 +461,13 @@ namespace RA3100ChkCal
     private void MeasFS(object sender, EventArgs e)
     {
       int system_id = this.slotNo + 1;
-      int cal = this.controls.cboCh.SelectedIndex;
+      int ch = this.controls.cboCh.SelectedIndex;
       double offset;
       double gain;
-      this.ra30_104FPGA.GetDigitalCal(system_id, cal, out gain, out offset);
-      this.ra30_104FPGA.SetDigitalCal(system_id, cal, 1.0, 0.0);
+      this.ra30_104FPGA.GetDigitalCal(system_id, ch, out gain, out offset);
+      this.ra30_104FPGA.SetDigitalCal(system_id, ch, 1.0, 0.0);
       this.ExecuteMeas((Button) sender, this.controls.txtFSMeas, new RA30_104.SetMeasVal(this.SetFSMeasVal));
-      this.ra30_104FPGA.SetDigitalCal(system_id, cal, gain, offset);
+      this.ra30_104FPGA.SetDigitalCal(system_id, ch, gain, offset);
     }
 
     /// <summary>
@@ -479,19 +479,19 @@ namespace RA3100ChkCal
     {
       // Readings are written as 16-bit two's complement, so a negative value such as FFF0 is read
       // here as -16.
-      short num1 = short.Parse(this.controls.txtZeroMeas.Text, System.Globalization.NumberStyles.HexNumber);
-      short num2 = short.Parse(this.controls.txtFSMeas.Text, System.Globalization.NumberStyles.HexNumber);
-      double num4;
-      if ((double) ((int) num2 - (int) num1) == 0.0)
-        num4 = 1.0;
+      short zeroReading = short.Parse(this.controls.txtZeroMeas.Text, System.Globalization.NumberStyles.HexNumber);
+      short fsReading = short.Parse(this.controls.txtFSMeas.Text, System.Globalization.NumberStyles.HexNumber);
+      double gain;
+      if (fsReading - zeroReading == 0.0)
+        gain = 1.0;
       else
-        num4 = 32000.0 / (double) ((int) num2 - (int) num1);
-      this.controls.txtDigitalGain.Text = num4.ToString("F5");
-      this.controls.ValueList[this.controls.txtDigitalGain.Name] = num4;
-      this.SetDgvDigital(3, num4);
-      this.controls.txtDigitalOffset.Text = num1.ToString("F5");
-      this.controls.ValueList[this.controls.txtDigitalOffset.Name] = (double) num1;
-      this.SetDgvDigital(4, (double) num1);
+        gain = 32000.0 / (fsReading - zeroReading);
+      this.controls.txtDigitalGain.Text = gain.ToString("F5");
+      this.controls.ValueList[this.controls.txtDigitalGain.Name] = gain;
+      this.SetDgvDigital(3, gain);
+      this.controls.txtDigitalOffset.Text = zeroReading.ToString("F5");
+      this.controls.ValueList[this.controls.txtDigitalOffset.Name] = zeroReading;
+      this.SetDgvDigital(4, zeroReading);
     }
 
     private void GetDigitalCal(object sender, EventArgs e)
@@ -516,9 +516,9 @@ namespace RA3100ChkCal
       Button button = (Button) sender;
       int system_id = this.slotNo + 1;
       int selectedIndex = this.controls.cboCh.SelectedIndex;
-      double num1 = double.Parse(this.controls.txtDigitalGain.Text);
-      double num2 = double.Parse(this.controls.txtDigitalOffset.Text);
-      if (this.ra30_104FPGA.SetDigitalCal(system_id, selectedIndex, num1, num2))
+      double gain = double.Parse(this.controls.txtDigitalGain.Text);
+      double offset = double.Parse(this.controls.txtDigitalOffset.Text);
+      if (this.ra30_104FPGA.SetDigitalCal(system_id, selectedIndex, gain, offset))
         button.BackColor = Color.Transparent;
       else
         button.BackColor = Color.Red;
@@ -533,8 +533,8 @@ namespace RA3100ChkCal
       if (this.ra30_104FPGA.GetRBalGain(system_id, selectedIndex, out cal_gain))
       {
         this.controls.txtRBalGain.Text = cal_gain.ToString();
-        this.controls.ValueList[this.controls.txtRBalGain.Name] = (double) cal_gain;
-        this.SetDgvCal(4, (double) cal_gain);
+        this.controls.ValueList[this.controls.txtRBalGain.Name] = cal_gain;
+        this.SetDgvCal(4, cal_gain);
         button.BackColor = Color.Transparent;
       }
       else
@@ -549,9 +549,9 @@ namespace RA3100ChkCal
     {
       Button button = (Button) sender;
       int system_id = this.slotNo + 1;
-      int cal = this.controls.cboCh.SelectedIndex;
-      int result = int.Parse(this.controls.txtRBalGain.Text);
-      if (this.ra30_104FPGA.SetRCalGain(system_id, cal, result))
+      int ch = this.controls.cboCh.SelectedIndex;
+      int rBalGain = int.Parse(this.controls.txtRBalGain.Text);
+      if (this.ra30_104FPGA.SetRCalGain(system_id, ch, rBalGain))
         button.BackColor = Color.Transparent;
       else
         button.BackColor = Color.Red;
@@ -572,9 +572,9 @@ namespace RA3100ChkCal
       Button button = (Button) sender;
       int system_id = this.slotNo + 1;
       int selectedIndex = this.controls.cboCh.SelectedIndex;
-      int result = int.Parse(this.controls.txtRBalGain.Text);
-      double num = double.Parse(this.controls.txtCalGainCalInit.Text) * -1.0;
-      double cal_gain = (double) result + (double) ushort.MaxValue * num;
+      int rBalGain = int.Parse(this.controls.txtRBalGain.Text);
+      double negatedInit = double.Parse(this.controls.txtCalGainCalInit.Text) * -1.0;
+      double cal_gain = rBalGain + ushort.MaxValue * negatedInit;
       if (this.ra30_104FPGA.SetRCalGain(system_id, selectedIndex, cal_gain))
         button.BackColor = Color.Transparent;
       else
@@ -593,14 +593,14 @@ namespace RA3100ChkCal
     /// </summary>
     private void CalBase(object sender, EventArgs e)
     {
-      double num1 = double.Parse(this.controls.txtCalGainCalInit.Text);
+      double initGain = double.Parse(this.controls.txtCalGainCalInit.Text);
       // The difference is read as signed 16-bit, so a value of 0x8000 or above counts as negative.
-      short result = short.Parse(this.controls.txtCalMeasDiff.Text, System.Globalization.NumberStyles.HexNumber, null);
-      if (result == 0)
+      short diff = short.Parse(this.controls.txtCalMeasDiff.Text, System.Globalization.NumberStyles.HexNumber, null);
+      if (diff == 0)
         return;
-      double num2 = 16000.0 / (double) result * num1;
-      this.controls.txtCalGainCal.Text = num2.ToString("F5");
-      this.SetDgvCal(3, num2);
+      double calGainCal = 16000.0 / diff * initGain;
+      this.controls.txtCalGainCal.Text = calGainCal.ToString("F5");
+      this.SetDgvCal(3, calGainCal);
     }
 
     /// <summary>
@@ -614,7 +614,7 @@ namespace RA3100ChkCal
       if (uint.TryParse(textBox.Text, out result) && result <= 100000U)
       {
         textBox.Text = result.ToString();
-        this.controls.ValueList[textBox.Name] = (double) result;
+        this.controls.ValueList[textBox.Name] = result;
         return;
       }
       result = (uint) this.controls.ValueList[textBox.Name];
@@ -636,8 +636,8 @@ namespace RA3100ChkCal
     {
       TextBox textBox = (TextBox) sender;
       this.TextValidatingDouble(textBox, e, 0.0, 1.0);
-      double d = double.Parse(textBox.Text);
-      this.SetDgvCal(this.controls.cboBV.SelectedIndex == 0 ? 1 : 2, d);
+      double bvGainCal = double.Parse(textBox.Text);
+      this.SetDgvCal(this.controls.cboBV.SelectedIndex == 0 ? 1 : 2, bvGainCal);
     }
 
     private void AnalogMeasValidating(object sender, CancelEventArgs e)
@@ -649,40 +649,40 @@ namespace RA3100ChkCal
     {
       TextBox textBox = (TextBox) sender;
       this.TextValidatingDouble(textBox, e, 0.0, 1.0);
-      double d = double.Parse(textBox.Text);
-      this.SetDgvCal(0, d);
+      double sigGainCal = double.Parse(textBox.Text);
+      this.SetDgvCal(0, sigGainCal);
     }
 
     private void ZeroMeasValidating(object sender, CancelEventArgs e)
     {
       TextBox textBox = (TextBox) sender;
       this.TextValidatingUInt16(textBox, e);
-      ushort num = ushort.Parse(textBox.Text, System.Globalization.NumberStyles.HexNumber);
-      this.SetDgvDigital(1, (double) num);
+      ushort zeroReading = ushort.Parse(textBox.Text, System.Globalization.NumberStyles.HexNumber);
+      this.SetDgvDigital(1, zeroReading);
     }
 
     private void FSMeasValidating(object sender, CancelEventArgs e)
     {
       TextBox textBox = (TextBox) sender;
       this.TextValidatingUInt16(textBox, e);
-      ushort num = ushort.Parse(textBox.Text, System.Globalization.NumberStyles.HexNumber);
-      this.SetDgvDigital(2, (double) num);
+      ushort fsReading = ushort.Parse(textBox.Text, System.Globalization.NumberStyles.HexNumber);
+      this.SetDgvDigital(2, fsReading);
     }
 
     private void DigitalOffsetValidating(object sender, CancelEventArgs e)
     {
       TextBox textBox = (TextBox) sender;
       this.TextValidatingDouble(textBox, e, double.MinValue, double.MaxValue);
-      double d = double.Parse(textBox.Text);
-      this.SetDgvDigital(4, d);
+      double offset = double.Parse(textBox.Text);
+      this.SetDgvDigital(4, offset);
     }
 
     private void DigitalGainValidating(object sender, CancelEventArgs e)
     {
       TextBox textBox = (TextBox) sender;
       this.TextValidatingDouble(textBox, e, double.MinValue, double.MaxValue);
-      double d = double.Parse(textBox.Text);
-      this.SetDgvDigital(3, d);
+      double gain = double.Parse(textBox.Text);
+      this.SetDgvDigital(3, gain);
     }
 
     private void RBalGainValidating(object sender, CancelEventArgs e)
@@ -693,8 +693,8 @@ namespace RA3100ChkCal
       if (int.TryParse(textBox.Text, out result) && result >= -65535 && result <= 65535)
       {
         textBox.Text = result.ToString();
-        this.controls.ValueList[textBox.Name] = (double) result;
-        this.SetDgvCal(4, (double) result);
+        this.controls.ValueList[textBox.Name] = result;
+        this.SetDgvCal(4, result);
         return;
       }
       result = (int) this.controls.ValueList[textBox.Name];
@@ -729,8 +729,8 @@ namespace RA3100ChkCal
     {
       TextBox textBox = (TextBox) sender;
       this.TextValidatingDouble(textBox, e, 0.0, 1.0);
-      double d = double.Parse(textBox.Text);
-      this.SetDgvCal(3, d);
+      double calGainCal = double.Parse(textBox.Text);
+      this.SetDgvCal(3, calGainCal);
     }
 
     /// <summary>
@@ -744,12 +744,12 @@ namespace RA3100ChkCal
       if (uint.TryParse(textBox.Text, System.Globalization.NumberStyles.HexNumber, null, out result))
       {
         textBox.Text = result.ToString("X8");
-        this.controls.ValueList[textBox.Name] = (double) result;
+        this.controls.ValueList[textBox.Name] = result;
       }
       else
       {
-        uint num = (uint) this.controls.ValueList[textBox.Name];
-        textBox.Text = num.ToString("X8");
+        uint lastVersion = (uint) this.controls.ValueList[textBox.Name];
+        textBox.Text = lastVersion.ToString("X8");
         textBox.Select(0, textBox.TextLength);
         e.Cancel = true;
       }
@@ -763,15 +763,15 @@ namespace RA3100ChkCal
     /// </summary>
     private void TextValidatingDouble(TextBox textBox, CancelEventArgs e, double min, double max)
     {
-      double num;
-      if (double.TryParse(textBox.Text, out num) && num >= min && num <= max)
+      double value;
+      if (double.TryParse(textBox.Text, out value) && value >= min && value <= max)
       {
-        textBox.Text = num.ToString("F5");
-        this.controls.ValueList[textBox.Name] = num;
+        textBox.Text = value.ToString("F5");
+        this.controls.ValueList[textBox.Name] = value;
         return;
       }
-      num = this.controls.ValueList[textBox.Name];
-      textBox.Text = num.ToString("F5");
+      value = this.controls.ValueList[textBox.Name];
+      textBox.Text = value.ToString("F5");
       textBox.Select(0, textBox.TextLength);
       e.Cancel = true;
     }
@@ -785,7 +785,7 @@ namespace RA3100ChkCal
       if (ushort.TryParse(textBox.Text, System.Globalization.NumberStyles.HexNumber, null, out result))
       {
         textBox.Text = result.ToString("X4");
-        this.controls.ValueList[textBox.Name] = (double) result;
+        this.controls.ValueList[textBox.Name] = result;
         return;
       }
       result = (ushort) this.controls.ValueList[textBox.Name];
@@ -800,13 +800,13 @@ namespace RA3100ChkCal
       TextBox txtE2Pver = this.controls.txtE2PVer;
       // Receives the 62 words in the order SetCalData expects. The version comes back separately
       // in the ack.
-      uint[] numArray = new uint[62];
+      uint[] calData = new uint[e2pTotal];
       RAChkCmd.tDevelopReadCalDataParameter input = new RAChkCmd.tDevelopReadCalDataParameter(0);
       RAChkCmd.tDevelopReadCalDataAck ack = new RAChkCmd.tDevelopReadCalDataAck(0);
       input.uiSlot = (uint) this.slotNo;
       input.uiMID = 4U;
       input.uiE2P = Convert.ToUInt32(true);
-      if (!this.module.RAChkCmd.DevelopReadCalData(input, ref ack, ref numArray))
+      if (!this.module.RAChkCmd.DevelopReadCalData(input, ref ack, ref calData))
       {
         button.BackColor = Color.Red;
       }
@@ -814,7 +814,7 @@ namespace RA3100ChkCal
       {
         txtE2Pver.Text = ack.uiRev.ToString("X8");
         button.BackColor = Color.Transparent;
-        this.SetCalData(numArray);
+        this.SetCalData(calData);
       }
     }
 
@@ -855,34 +855,31 @@ namespace RA3100ChkCal
     /// </summary>
     private void SetCalData(uint[] calData)
     {
-      int num1 = 2;
-      int index1 = 0;
-      for (int index2 = 0; index2 < num1; ++index2)
+      int wordIndex = 0;
+      for (int ch = 0; ch < 2; ++ch)
       {
-        RA30_104ChControls chControl = this.controls.ChControls[index2];
-        DataGridViewRowCollection rows1 = chControl.dgvDigital.Rows;
-        int num2 = 12;
-        for (int index4 = 0; index4 < num2; ++index4)
+        RA30_104ChControls chControl = this.controls.ChControls[ch];
+        DataGridViewRowCollection digitalRows = chControl.dgvDigital.Rows;
+        for (int row = 0; row < 12; ++row)
         {
-          DataGridViewCellCollection cells = rows1[index4].Cells;
+          DataGridViewCellCollection cells = digitalRows[row].Cells;
           // The offset is stored as a raw word and shown unscaled and signed. The gain word is
           // converted by the FPGA helper.
-          cells[4].Value = (object) ((int) calData[index1++]).ToString("F5");
-          cells[3].Value = (object) this.ra30_104FPGA.UInt32ToADGain(calData[index1++]).ToString("F5");
+          cells[4].Value = ((int) calData[wordIndex++]).ToString("F5");
+          cells[3].Value = this.ra30_104FPGA.UInt32ToADGain(calData[wordIndex++]).ToString("F5");
         }
-        DataGridViewRowCollection rows2 = chControl.dgvCAL.Rows;
-        rows2[0].Cells[1].Value = (object) this.ra30_104FPGA.UInt32ToSigGainCal(calData[index1++]).ToString("F5");
-        rows2[1].Cells[1].Value = (object) this.ra30_104FPGA.UInt32ToBVGainCal(calData[index1++]).ToString("F5");
-        rows2[2].Cells[1].Value = (object) this.ra30_104FPGA.UInt32ToBVGainCal(calData[index1++]).ToString("F5");
-        rows2[3].Cells[1].Value = (object) this.ra30_104FPGA.UInt32ToCalGainCal(calData[index1++]).ToString("F5");
-        rows2[4].Cells[1].Value = (object) this.ra30_104FPGA.UInt32ToRBalGain(calData[index1++]).ToString("");
-        DataGridViewRowCollection rows3 = chControl.dgvDelay.Rows;
-        int num9 = 2;
-        for (int index6 = 0; index6 < num9; ++index6)
+        DataGridViewRowCollection calRows = chControl.dgvCAL.Rows;
+        calRows[0].Cells[1].Value = this.ra30_104FPGA.UInt32ToSigGainCal(calData[wordIndex++]).ToString("F5");
+        calRows[1].Cells[1].Value = this.ra30_104FPGA.UInt32ToBVGainCal(calData[wordIndex++]).ToString("F5");
+        calRows[2].Cells[1].Value = this.ra30_104FPGA.UInt32ToBVGainCal(calData[wordIndex++]).ToString("F5");
+        calRows[3].Cells[1].Value = this.ra30_104FPGA.UInt32ToCalGainCal(calData[wordIndex++]).ToString("F5");
+        calRows[4].Cells[1].Value = this.ra30_104FPGA.UInt32ToRBalGain(calData[wordIndex++]).ToString("");
+        DataGridViewRowCollection delayRows = chControl.dgvDelay.Rows;
+        for (int row = 0; row < 2; ++row)
         {
-          DataGridViewCellCollection cells = rows3[index6].Cells;
-          double num10 = this.ra30_104FPGA.UInt32ToDelay(calData[index1++]);
-          cells[1].Value = (object) num10.ToString("F3");
+          DataGridViewCellCollection cells = delayRows[row].Cells;
+          double delay = this.ra30_104FPGA.UInt32ToDelay(calData[wordIndex++]);
+          cells[1].Value = delay.ToString("F3");
         }
       }
     }
@@ -893,49 +890,46 @@ namespace RA3100ChkCal
     /// </summary>
     private uint[] GetCalData()
     {
-      uint[] numArray1 = new uint[62];
-      int num1 = 2;
-      int index1 = 0;
-      for (int index2 = 0; index2 < num1; ++index2)
+      uint[] calData = new uint[e2pTotal];
+      int wordIndex = 0;
+      for (int ch = 0; ch < 2; ++ch)
       {
-        RA30_104ChControls chControl = this.controls.ChControls[index2];
-        DataGridViewRowCollection rows1 = chControl.dgvDigital.Rows;
-        int num2 = 12;
-        for (int index4 = 0; index4 < num2; ++index4)
+        RA30_104ChControls chControl = this.controls.ChControls[ch];
+        DataGridViewRowCollection digitalRows = chControl.dgvDigital.Rows;
+        for (int row = 0; row < 12; ++row)
         {
-          DataGridViewCellCollection cells = rows1[index4].Cells;
+          DataGridViewCellCollection cells = digitalRows[row].Cells;
           double offset = this.GetCellValue(cells[4]);
-          numArray1[index1++] = (uint) (int) offset;
+          calData[wordIndex++] = (uint) (int) offset;
           double gain = this.GetCellValue(cells[3]);
-          numArray1[index1++] = this.ra30_104FPGA.ADGainToUInt32(gain);
+          calData[wordIndex++] = this.ra30_104FPGA.ADGainToUInt32(gain);
         }
-        DataGridViewRowCollection rows2 = chControl.dgvCAL.Rows;
-        double num6 = this.GetCellValue(rows2[0].Cells[1]);
-        numArray1[index1++] = this.ra30_104FPGA.SigGainCalToUInt32(num6);
-        double num7 = this.GetCellValue(rows2[1].Cells[1]);
-        numArray1[index1++] = this.ra30_104FPGA.BVGainCalToUInt32(num7);
-        double num8 = this.GetCellValue(rows2[2].Cells[1]);
-        numArray1[index1++] = this.ra30_104FPGA.BVGainCalToUInt32(num8);
-        double num9 = this.GetCellValue(rows2[3].Cells[1]);
-        numArray1[index1++] = this.ra30_104FPGA.CalGainCalToUInt32(num9);
-        double num10 = this.GetCellValue(rows2[4].Cells[1]);
-        numArray1[index1++] = this.ra30_104FPGA.RBalGainToUInt32((int) num10);
-        int num12 = 2;
-        DataGridViewRowCollection rows3 = chControl.dgvDelay.Rows;
-        for (int index5 = 0; index5 < num12; ++index5)
+        DataGridViewRowCollection calRows = chControl.dgvCAL.Rows;
+        double sigGainCal = this.GetCellValue(calRows[0].Cells[1]);
+        calData[wordIndex++] = this.ra30_104FPGA.SigGainCalToUInt32(sigGainCal);
+        double bvGainCal0 = this.GetCellValue(calRows[1].Cells[1]);
+        calData[wordIndex++] = this.ra30_104FPGA.BVGainCalToUInt32(bvGainCal0);
+        double bvGainCal1 = this.GetCellValue(calRows[2].Cells[1]);
+        calData[wordIndex++] = this.ra30_104FPGA.BVGainCalToUInt32(bvGainCal1);
+        double calGainCal = this.GetCellValue(calRows[3].Cells[1]);
+        calData[wordIndex++] = this.ra30_104FPGA.CalGainCalToUInt32(calGainCal);
+        double rBalGain = this.GetCellValue(calRows[4].Cells[1]);
+        calData[wordIndex++] = this.ra30_104FPGA.RBalGainToUInt32((int) rBalGain);
+        DataGridViewRowCollection delayRows = chControl.dgvDelay.Rows;
+        for (int row = 0; row < 2; ++row)
         {
-          double num13 = this.GetCellValue(rows3[index5].Cells[1]);
-          numArray1[index1++] = this.ra30_104FPGA.DelayToUInt32(num13);
+          double delay = this.GetCellValue(delayRows[row].Cells[1]);
+          calData[wordIndex++] = this.ra30_104FPGA.DelayToUInt32(delay);
         }
       }
-      return numArray1;
+      return calData;
     }
 
     private double GetCellValue(DataGridViewCell cell)
     {
-      object obj = cell.Value;
+      object cellValue = cell.Value;
       // An empty cell reads as 0.0. Text that is not numeric throws FormatException.
-      return obj == null ? 0.0 : Convert.ToDouble(obj.ToString());
+      return cellValue == null ? 0.0 : Convert.ToDouble(cellValue.ToString());
     }
 
     /// <summary>
@@ -944,15 +938,15 @@ namespace RA3100ChkCal
     /// </summary>
     private void SetDgvDigital(int colmunIndex, double value)
     {
-      int selectedIndex1 = this.controls.cboCh.SelectedIndex;
-      int selectedIndex2 = this.controls.cboBV.SelectedIndex;
-      int selectedIndex3 = this.controls.cboRange.SelectedIndex;
-      int index = selectedIndex2 * 6 + selectedIndex3;
-      DataGridViewCell cell = this.controls.ChControls[selectedIndex1].dgvDigital.Rows[index].Cells[colmunIndex];
+      int ch = this.controls.cboCh.SelectedIndex;
+      int bvIndex = this.controls.cboBV.SelectedIndex;
+      int rangeIndex = this.controls.cboRange.SelectedIndex;
+      int row = bvIndex * 6 + rangeIndex;
+      DataGridViewCell cell = this.controls.ChControls[ch].dgvDigital.Rows[row].Cells[colmunIndex];
       if (colmunIndex < 3)
-        cell.Value = (object) ((short) value).ToString("X4");
+        cell.Value = ((short) value).ToString("X4");
       else
-        cell.Value = (object) value.ToString("F5");
+        cell.Value = value.ToString("F5");
     }
 
     /// <summary>
@@ -963,9 +957,9 @@ namespace RA3100ChkCal
       int selectedIndex = this.controls.cboCh.SelectedIndex;
       DataGridView dgvCal = this.controls.ChControls[selectedIndex].dgvCAL;
       if (rowIndex <= 3)
-        dgvCal.Rows[rowIndex].Cells[1].Value = (object) value.ToString("F5");
+        dgvCal.Rows[rowIndex].Cells[1].Value = value.ToString("F5");
       else
-        dgvCal.Rows[rowIndex].Cells[1].Value = (object) value.ToString();
+        dgvCal.Rows[rowIndex].Cells[1].Value = value.ToString();
     }
 
     /// <summary>
@@ -996,29 +990,25 @@ namespace RA3100ChkCal
 
     private void SetZeroMeasVal(short value)
     {
-      double index = (double) value / 1.0;
       // The reading is shown as 16-bit two's complement, so −16 appears as FFF0.
-      this.controls.txtZeroMeas.Text = ((short) index).ToString("X4");
-      this.SetDgvDigital(1, index);
+      this.controls.txtZeroMeas.Text = value.ToString("X4");
+      this.SetDgvDigital(1, value);
     }
 
     private void SetFSMeasVal(short value)
     {
-      double index = (double) value / 1.0;
-      this.controls.txtFSMeas.Text = ((short) index).ToString("X4");
-      this.SetDgvDigital(2, index);
+      this.controls.txtFSMeas.Text = value.ToString("X4");
+      this.SetDgvDigital(2, value);
     }
 
     private void SetCalZeroMeasVal(short value)
     {
-      double index = (double) value / 1.0;
-      this.controls.txtCalZeroMeas.Text = ((short) index).ToString("X4");
+      this.controls.txtCalZeroMeas.Text = value.ToString("X4");
     }
 
     private void SetCalFullMeasVal(short value)
     {
-      double index = (double) value / 1.0;
-      this.controls.txtCalFullMeas.Text = ((short) index).ToString("X4");
+      this.controls.txtCalFullMeas.Text = value.ToString("X4");
     }
 
     /// <summary>
@@ -1028,7 +1018,7 @@ namespace RA3100ChkCal
     /// </summary>
     private void SetAnalogMeasVal(short value)
     {
-      double[] numArray = new double[12]
+      double[] fullScales = new double[12]
       {
         2000.0,
         4000.0,
@@ -1043,12 +1033,12 @@ namespace RA3100ChkCal
         10000.0,
         20000.0
       };
-      int selectedIndex1 = this.controls.cboBV.SelectedIndex;
-      int selectedIndex2 = this.controls.cboRange.SelectedIndex;
-      int index = selectedIndex1 * 6 + selectedIndex2;
-      double num1 = 32000.0 / numArray[index];
-      double num2 = (double) value / num1;
-      this.controls.txtAnalogMeas.Text = num2.ToString("F5");
+      int bvIndex = this.controls.cboBV.SelectedIndex;
+      int rangeIndex = this.controls.cboRange.SelectedIndex;
+      int rangeCode = bvIndex * 6 + rangeIndex;
+      double countsPerUnit = 32000.0 / fullScales[rangeCode];
+      double analogValue = value / countsPerUnit;
+      this.controls.txtAnalogMeas.Text = analogValue.ToString("F5");
     }
 
     /// <summary>
