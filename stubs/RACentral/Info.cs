@@ -1,10 +1,10 @@
 // Stand-in for the recorder device: the information it answers (client 016 RAChkCmd.cs:3975,
-// 4080-4269; sender 011 RAChkRecord.OSInfoAndSystem.cs). I01 gives the asking connection its user ID (1, 2, ...
-// in the order connections first ask), listed in St[EthUserMasterPersonalValue] (the count) and
-// St[EthUser<n>IPAddress/UserID] while the connection is open; I03 the main board information
-// (--main-info, St[MainFPGAVer]); I04 the 9 slot information words (--slots); I05 the device state
-// (RAChkCmd.enRA3100Status); I06 the 9 panel key states, all 0 (open): the stand-in has no panel.
-// I02 is in FpgaUpdate.cs. See STANDINS.md section 3d.
+// 4080-4269; sender 011 RAChkRecord.OSInfoAndSystem.cs). I01 gives the asking connection its user
+// ID (1, 2, ... in the order connections first ask), listed in St[EthUserMasterPersonalValue] (the
+// count) and St[EthUser<n>IPAddress/UserID] while the connection is open; I03 the main board
+// information (--main-info, St[MainFPGAVer]); I04 the 9 slot information words (--slots); I05 the
+// device state (RAChkCmd.enRA3100Status); I06 the 9 panel key states, all 0 (open): the stand-in
+// has no panel. I02 is in FpgaUpdate.cs. See STANDINS.md section 3d.
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;

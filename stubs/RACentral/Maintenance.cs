@@ -1,7 +1,8 @@
 // Stand-in for the recorder device: its maintenance commands (client 016 RAChkCmd.cs:4437,
-// 4528-4587, 4782, 5009, 5224, 6200, 6230; sender 011 RAChkRecord.RecordAndCommands.cs, RAChkRecord.OSInfoAndSystem.cs,
-// RAChkRecordControl.cs). The settings are the record, module, trigger and system parameters and
-// the OS setup OS[4..16] (not the calibration, not the serial number):
+// 4528-4587, 4782, 5009, 5224, 6200, 6230; sender 011 RAChkRecord.RecordAndCommands.cs,
+// RAChkRecord.OSInfoAndSystem.cs, RAChkRecordControl.cs). The settings are the record, module,
+// trigger and system parameters and the OS setup OS[4..16] (not the calibration, not the serial
+// number):
 // - E10 writes them to <--state>/Snapshot/Settings.bin; S29 dir restores them from dir/Settings.bin
 //   (C:\ is $RA_CROOT; NAK -4 if there is none), St[SettingRecoveryStatus] 1 while it runs, then 0.
 // - E09 (factory setting) restores the settings the stand-in started with; M98 s (slot 1..9 or F,

@@ -1,12 +1,13 @@
 // Stand-in for the recorder device: its memory recorder and the dump of what it recorded (client
-// 016 RAChkCmd.cs:4390, 4410, 4938; sender 011 RAChkRecord.RecordAndCommands.cs btnCmdReadMemData_Click,
-// btnCmdStopMemDump_Click, btnCmdStopWindowRecDump_Click). While a record runs (E07) with memory
-// recording active ([21] != 0), it fills [25] blocks back to back at the memory sampling rate
-// ([22]), each of the size chosen by [27], the trigger at [28]/100 % of the block; endless mode
-// ([21] = 2) goes round them. A block keeps its start, rate, layout and a snapshot of the inputs
-// and calibration, so R01 regenerates what was recorded through the monitor's own sample maker
-// (Monitor.cs). Progress shows in MemoryRecordStatusInformation and St[39..41]. R01 puts a range
-// of a block into the memory frame monitor until E02 or E03. See STANDINS.md section 3i.
+// 016 RAChkCmd.cs:4390, 4410, 4938; sender 011 RAChkRecord.RecordAndCommands.cs
+// btnCmdReadMemData_Click, btnCmdStopMemDump_Click, btnCmdStopWindowRecDump_Click). While a record
+// runs (E07) with memory recording active ([21] != 0), it fills [25] blocks back to back at the
+// memory sampling rate ([22]), each of the size chosen by [27], the trigger at [28]/100 % of the
+// block; endless mode ([21] = 2) goes round them. A block keeps its start, rate, layout and a
+// snapshot of the inputs and calibration, so R01 regenerates what was recorded through the
+// monitor's own sample maker (Monitor.cs). Progress shows in MemoryRecordStatusInformation and
+// St[39..41]. R01 puts a range of a block into the memory frame monitor until E02 or E03. See
+// STANDINS.md section 3i.
 using System;
 using RAUtilCS;
 

@@ -1,9 +1,10 @@
 // Stand-in for the recorder device: adjustments of its monitor output (client 016 RAChkCmd.cs
-// :4882, 5257; sender 011 RAChkRecord.OSInfoAndSystem.cs, RA30_1xx.cs). E01 s,c (slot 1..9 or F = every fitted
-// slot, channel 1..n or F = every channel of the module) takes each channel's present output as
-// its zero-cancel value, which Monitor.cs subtracts from then on (NAK -2 for an empty slot, -1 for
-// a channel the module lacks). D12 point sets the trigger field of the live memory frames; the
-// unit is unstated and taken as a sample index 0..1999 (NAK -1 outside). See STANDINS.md 3d, 3i.
+// :4882, 5257; sender 011 RAChkRecord.OSInfoAndSystem.cs, RA30_1xx.cs). E01 s,c (slot 1..9 or F =
+// every fitted slot, channel 1..n or F = every channel of the module) takes each channel's present
+// output as its zero-cancel value, which Monitor.cs subtracts from then on (NAK -2 for an empty
+// slot, -1 for a channel the module lacks). D12 point sets the trigger field of the live memory
+// frames; the unit is unstated and taken as a sample index 0..1999 (NAK -1 outside). See
+// STANDINS.md 3d, 3i.
 using System;
 using System.Linq;
 

@@ -1,10 +1,10 @@
 // Stand-in for the recorder device: its OS setup (client 016 RAChkCmd.cs:5923-6083; sender 011
-// RAChkRecord.RecordAndCommands.cs, RAChkRecord.OSInfoAndSystem.cs), shown in the OSInfo buffer that 011's "Read from OS GBM"
-// reads (GBMIF.ReadOSInfo). O01 date and time sets the clock of every time stamp this device
-// writes (the host clock is never touched); O02 time zone, daylight saving -> OS[5..6]; O03
-// language -> OS[7]; O04 brightness, display off time -> OS[8..9]; O05 IP DHCP, IP address,
-// subnet mask, gateway, DNS DHCP, preferred and alternate DNS -> OS[10..16]; O06 PC name -> OS[4];
-// O08 serial number -> OS[22]. See STANDINS.md section 3d.
+// RAChkRecord.RecordAndCommands.cs, RAChkRecord.OSInfoAndSystem.cs), shown in the OSInfo buffer
+// that 011's "Read from OS GBM" reads (GBMIF.ReadOSInfo). O01 date and time sets the clock of every
+// time stamp this device writes (the host clock is never touched); O02 time zone, daylight saving
+// -> OS[5..6]; O03 language -> OS[7]; O04 brightness, display off time -> OS[8..9]; O05 IP DHCP, IP
+// address, subnet mask, gateway, DNS DHCP, preferred and alternate DNS -> OS[10..16]; O06 PC name
+// -> OS[4]; O08 serial number -> OS[22]. See STANDINS.md section 3d.
 using System;
 
 namespace RACentral

@@ -1,10 +1,10 @@
 // Stand-in for the recorder device: its record parameters and record start/stop (client 016
-// RAChkCmd.cs:2366-2530, 2880, 4466, 4754; sender 011 RAChkRecord.RecordAndCommands.cs, RAChkRecordControl.cs).
-// S01-S04 store the common, memory, SSD and printer record parameters in UIFParameter, where
-// 011's Read shows them back; S48 stores the control mode there and in the status buffer; S28
-// sets all four groups to RAChkCmd's struct defaults. E07 1 goes PreRec -> Recording, E07 0
-// PostRec -> Monitoring, steps about 1 s apart, shown in I05 and St[RecordStatus]. See
-// STANDINS.md sections 3d and 3f.
+// RAChkCmd.cs:2366-2530, 2880, 4466, 4754; sender 011 RAChkRecord.RecordAndCommands.cs,
+// RAChkRecordControl.cs). S01-S04 store the common, memory, SSD and printer record parameters in
+// UIFParameter, where 011's Read shows them back; S48 stores the control mode there and in the
+// status buffer; S28 sets all four groups to RAChkCmd's struct defaults. E07 1 goes PreRec ->
+// Recording, E07 0 PostRec -> Monitoring, steps about 1 s apart, shown in I05 and St[RecordStatus].
+// See STANDINS.md sections 3d and 3f.
 using System;
 using System.Globalization;
 using System.Linq;

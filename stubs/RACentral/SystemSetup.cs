@@ -1,9 +1,9 @@
 // Stand-in for the recorder device: its system setup (client 016 RAChkCmd.cs:4715, 4849, 4499,
-// 2912, 2946, 4342, 4676, 4620; sender 011 RAChkRecord.OSInfoAndSystem.cs, RAChkRecordControl.cs), shown in the
-// SystemInfo buffer that 011's "Read System GBM" reads. E06 command COM port (open, baud, data,
-// parity, stop, flow) -> Sys[0..5], baud..flow also in the record parameters [31..35]; O07
-// delimiter, timeout -> Sys[6..7] and [40], replies after its ACK end with the new delimiter; E08
-// buzzer -> Sys[8]; S49 TRIG key -> Sys[9]; S53 auto delete -> Sys[10]. I13 answers whether an
+// 2912, 2946, 4342, 4676, 4620; sender 011 RAChkRecord.OSInfoAndSystem.cs, RAChkRecordControl.cs),
+// shown in the SystemInfo buffer that 011's "Read System GBM" reads. E06 command COM port (open,
+// baud, data, parity, stop, flow) -> Sys[0..5], baud..flow also in the record parameters [31..35];
+// O07 delimiter, timeout -> Sys[6..7] and [40], replies after its ACK end with the new delimiter;
+// E08 buzzer -> Sys[8]; S49 TRIG key -> Sys[9]; S53 auto delete -> Sys[10]. I13 answers whether an
 // auto delete pass runs (St[AutoDeleteActiveStatus]): one runs for 2 s after recording stops while
 // S53 is 1; there are no record files, so it deletes nothing. E05 (LEDs) and E12 (TabTip) are
 // stored only. Start-up values are RAChkCmd's struct defaults. See STANDINS.md section 3d.

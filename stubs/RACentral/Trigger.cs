@@ -1,8 +1,8 @@
 // Stand-in for the recorder device: its trigger conditions (client 016 RAChkCmd.cs:2590-2847;
-// sender 011 RAChkRecord.InitAndTrigger.cs btnTChApply_Click, btnMemoryTriggermodeApply_Click). Each
-// condition is stored in its 11-entry block of TriggerParameter (enTriggerParameter order), where
-// 011's "Read parameters from GBM" shows it back: start trigger at 3 (S21 analog, S22 logic), stop
-// trigger at 214 (S54, S55), memory trigger clip n at 16 + (n-1)*11 (S24, S25); S26 sets the
+// sender 011 RAChkRecord.InitAndTrigger.cs btnTChApply_Click, btnMemoryTriggermodeApply_Click).
+// Each condition is stored in its 11-entry block of TriggerParameter (enTriggerParameter order),
+// where 011's "Read parameters from GBM" shows it back: start trigger at 3 (S21 analog, S22 logic),
+// stop trigger at 214 (S54, S55), memory trigger clip n at 16 + (n-1)*11 (S24, S25); S26 sets the
 // memory trigger mode at 15. Slot, channel and clip arrive 1-based and are stored 0-based. See
 // STANDINS.md sections 3d and 3e.
 using System;
