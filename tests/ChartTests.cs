@@ -105,6 +105,14 @@ namespace RATests
                         double[] y = Ys(chart.Series[0]);
                         return Span(y.Where((v, i) => i % 2 == 0).ToArray()) > 20000 && y.Where((v, i) => i % 2 == 1).All(v => v >= 0 && v < 1100);
                     }), "values and PP values mixed");
+                    // A click at x reads the value of x (point 2x), not the point numbered x
+                    UI.Get<CheckBox>(f, "chkChartRefresh").Checked = false;
+                    Axis x = chart.ChartAreas["BaseWaveArea"].AxisX;
+                    int p = Pixel(x, 500.5), i = (int)x.PixelPositionToValue(p);
+                    Mouse(chart, "OnMouseClick", p, 100);
+                    Assert.Equal(i.ToString("F5"), UI.Get<DataGridView>(f, "dgvCursorX")[1, 0].Value);
+                    Assert.Equal(chart.Series[0].Points[2 * i].YValues[0].ToString("F5"), UI.Get<DataGridView>(f, "dgvCursorY")[1, 0].Value);
+                    Assert.Equal(i, x.StripLines[0].IntervalOffset);
                 });
             }
             finally { SsdMonitorDataType(0); }

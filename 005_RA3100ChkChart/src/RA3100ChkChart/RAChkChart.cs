@@ -735,13 +735,14 @@ namespace RA3100ChkChart
 				return;
 			}
 			// The axis value under the mouse is truncated and used as a point index into the first
-			// Checked series. With PP there are two points per x, so the table shows that point's
-			// XValue.
+			// Checked series. With PP there are two points per x (the value, then its PP), so the
+			// value of x is point 2x.
 			int xIndex = (int)areas["BaseWaveArea"].AxisX.PixelPositionToValue(e.X);
 			Series	baseSeries = GetBaseSeries();
 			if (baseSeries == null) {
 				return;
 			}
+			xIndex *= baseSeries.Points.Count / 2000;
 			if (xIndex < 0 || xIndex >= baseSeries.Points.Count) {
 				return;
 			}
