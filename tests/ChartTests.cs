@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -256,9 +257,12 @@ namespace RATests
                 }
                 scale.SelectedIndex = 1;
                 Assert.InRange(NextDraw(chart).Points.Max(p => p.YValues[0]), linear - 3.11, linear - 2.91);
-                // Power squares each of the real and imaginary parts: 3 dB less, and up to 1.5 dB less with the phase.
+                // Power is half the squared magnitude: the RMS level, whatever the phase of each frame.
                 scale.SelectedIndex = 2;
-                Assert.InRange(NextDraw(chart).Points.Max(p => p.YValues[0]), linear - 4.62, linear - 2.91);
+                for (int k = 0; k < 3; k++)
+                {
+                    Assert.InRange(NextDraw(chart).Points.Max(p => p.YValues[0]), linear - 3.11, linear - 2.91);
+                }
             });
         }
 
@@ -309,18 +313,26 @@ namespace RATests
         [Fact]
         public void SpectrumFitTakesTheHighestAndLowestLevel()
         {
-            Spectrum((f, frame) =>
+            // S0 Ch0 silent (its zero code 16 taken off, so it reads 0): its level is minus infinity,
+            // so it is drawn nowhere and Fit leaves it out
+            File.WriteAllText(StandIns.Inputs, "1 1 -0.000504 0 10\n");
+            try
             {
-                var chart = UI.Get<Chart>(f, "chrFFT");
-                UI.Click(f, "btnChartFit");
-                NextDraw(chart);
-                double max = double.Parse(UI.Get<TextBox>(f, "txtChartYMax").Text);
-                double min = double.Parse(UI.Get<TextBox>(f, "txtChartYMin").Text);
-                Assert.InRange(max, chart.Series.Max(s => Ys(s).Max()) - 0.05, chart.Series.Max(s => Ys(s).Max()) + 0.05);
-                Assert.True(min < max - 60);
-                Assert.Equal(max, chart.ChartAreas["BaseWaveArea"].AxisY.Maximum);
-                Assert.Equal(min, chart.ChartAreas["BaseWaveArea"].AxisY.Minimum);
-            });
+                Spectrum((f, frame) =>
+                {
+                    var chart = UI.Get<Chart>(f, "chrFFT");
+                    Assert.True(UI.WaitFor(() => Ys(chart.Series[0]).All(double.IsNaN)), "silent channel drawn");
+                    UI.Click(f, "btnChartFit");
+                    NextDraw(chart);
+                    double max = double.Parse(UI.Get<TextBox>(f, "txtChartYMax").Text);
+                    double min = double.Parse(UI.Get<TextBox>(f, "txtChartYMin").Text);
+                    Assert.InRange(max, chart.Series.Max(s => Ys(s).Max()) - 0.05, chart.Series.Max(s => Ys(s).Max()) + 0.05);
+                    Assert.True(min < max - 60);
+                    Assert.Equal(max, chart.ChartAreas["BaseWaveArea"].AxisY.Maximum);
+                    Assert.Equal(min, chart.ChartAreas["BaseWaveArea"].AxisY.Minimum);
+                });
+            }
+            finally { File.WriteAllText(StandIns.Inputs, ""); }
         }
 
         [Fact]

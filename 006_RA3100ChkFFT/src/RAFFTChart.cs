@@ -508,20 +508,21 @@ namespace RA3100ChkFFT
                             }
                             else
                             {
-                                // Power squares and halves each component before the magnitude is
-                                // taken, and 10·log10 is used instead of 20·log10. Example: di = 1
-                                // and dr = 0 give 0.5, which is -3.01 dB.
+                                // Power is the sum of the halved squares of the components, with
+                                // 10·log10 instead of 20·log10. Example: di = 1 and dr = 0 give
+                                // 0.5, which is -3.01 dB.
                                 di = ((double)(2 * gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dReData[iCount] / iniSampleNumber));
                                 di = di * di / 2;
                                 dr = ((double)(2 * gclFFTSrc[(iSlot * (int)RA3100Const.uiMaxPhyCh) + iCh].dImData[iCount] / iniSampleNumber));
                                 dr = dr * dr / 2;
                             }
 
-                            dTempData = Math.Sqrt(((di * di) + (dr * dr)));
+                            dTempData = (cmbFFTSpectrum.SelectedIndex == (int)enSpectrum.Power) ? (di + dr) : Math.Sqrt(((di * di) + (dr * dr)));
 
-                            // 振幅がゼロの場合の対処
+                            // 振幅がゼロの場合の対処: its level is minus infinity, so no point is drawn
+                            // (NaN), and neither Fit nor Keep Max takes it.
                             if (dTempData == 0) {
-                                dTempData = 0;
+                                dTempData = double.NaN;
                             }
                             else if (cmbFFTSpectrum.SelectedIndex == (int)enSpectrum.Power) {
                                 dTempData = 10 * Math.Log10(dTempData);
