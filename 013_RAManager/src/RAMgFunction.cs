@@ -635,7 +635,9 @@ namespace RAManager
                 {
                     for (;;)
                     {
-                        if (IsTheProcessRunning(clProcess.ProcessName) == true)
+                        // A process that has already ended (shutdown.exe returns at once) has no
+                        // name to read, and it did start.
+                        if (clProcess.HasExited || IsTheProcessRunning(clProcess.ProcessName) == true)
                         {
                             break;
                         }
