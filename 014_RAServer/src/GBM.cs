@@ -36,8 +36,8 @@ namespace RAServer
         {
             bool connected = true;
 
-            // If an attempt throws, it sleeps up to one RetryInterval before the next try. With
-            // RetryTimes 15 and RetryInterval 1000, a buffer that keeps throwing can block for
+            // After a failed attempt it sleeps up to one RetryInterval before the next try. With
+            // RetryTimes 15 and RetryInterval 1000, a buffer that keeps failing can block for
             // about 15 s, or about 60 s across all four.
             if (!GBMSetConnect(GBMbRa3100Status, DEF_HOST_NAME, DEF_HOST_PORT, "RA3100Status", Constant.RetryTimes, Constant.RetryInterval))
             {
@@ -93,12 +93,12 @@ namespace RAServer
                 }
                 catch (Exception)
                 {
-                    //リトライ間隔まで待つ
-                    elapsed = stpWatch.ElapsedMilliseconds - startTime;
-                    if (elapsed < Constant.RetryInterval)
-                    {
-                        Thread.Sleep(Constant.RetryInterval - (int)elapsed);
-                    }
+                }
+                //リトライ間隔まで待つ
+                elapsed = stpWatch.ElapsedMilliseconds - startTime;
+                if (elapsed < Constant.RetryInterval)
+                {
+                    Thread.Sleep(Constant.RetryInterval - (int)elapsed);
                 }
             }
 
